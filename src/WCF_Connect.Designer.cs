@@ -64,9 +64,7 @@ namespace reins_database_client
             // 
             // backgroundWorker1
             // 
-            this.backgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler( this.backgroundWorker1_ProgressChanged);
             this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
-            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             // 
             // WCF_Connect
             // 
@@ -86,6 +84,7 @@ namespace reins_database_client
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "サーバーファイル照合中";
+            this.Load += new System.EventHandler(this.WCF_Connect_Load);
             this.Shown += new System.EventHandler(this.WCF_Connect_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -8,8 +8,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using unvell.ReoGrid;
-using unvell.ReoGrid.Actions;
-using unvell.ReoGrid.Rendering;
 using System.IO;
 using System.Drawing.Imaging;
 

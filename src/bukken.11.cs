@@ -11,11 +11,7 @@ using System.Data.SqlServerCe;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Net.NetworkInformation;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using unvell.ReoGrid;
-using unvell.ReoGrid.DataFormat;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Web;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Formulas;
 using GhostscriptSharp;
 using reins_database_client.FileManagerServiceReference;
 using System.ServiceModel;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Web;
 using Newtonsoft.Json;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace reins_database_client
 {

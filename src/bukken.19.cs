@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Data.SqlServerCe;
 
 namespace reins_database_client
@@ -10,7 +8,7 @@ namespace reins_database_client
     /// <summary>
     /// 物件管理のクラス。
     /// </summary>
-    public class bukken : System.Windows.Forms.Form
+    public partial class bukken : System.Windows.Forms.Form
     {
         // 案件再表示処理。
         public void server_douki_callback()

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace reins_database_client
 {

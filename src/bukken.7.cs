@@ -1,4 +1,3 @@
-using CrystalDecisions.Shared;
 using GhostscriptSharp;
 
 
@@ -8,18 +7,12 @@ using System.IO;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using unvell.ReoGrid;
-using unvell.ReoGrid.CellTypes;
-using reins_database_client._2._0;
 using reins_database_client;
 
 using Microsoft.VisualBasic.FileIO;
 using AutoUpdaterDotNET;
 using Newtonsoft.Json;
 using System.Web.UI.WebControls;
-using reins_database_client.csv;
-using reins_database_client.api;
-using CrystalDecisions.ReportSource;
-using reins_database_client.COMMON;
 using System.Data.SqlClient;
 
 namespace reins_database_client

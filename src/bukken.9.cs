@@ -24,43 +24,6 @@ namespace reins_database_client {
         // System.Windows.Forms.TextBox 画像選択のファイル名のTextBox
         public TextBox txt_file_name_1;
 
-        // 図面の一時保存フォルダのパス
-        private string zumen_path_1;
-
-        // 図面の削除用のパス
-        private string del_zumen_path_1;
-
-        // 画像の一時保存フォルダのパス
-        private string gazou_path_1;
-
-        // 画像の一時保存フォルダのパス
-        private string gazou_path_2;
-
-        // 画像の削除用のパス
-        private string del_gazou_path_1;
-
-        // 画像の削除用のパス
-        private string del_gazou_path_2;
-
-        // START_見積用のパス
-        private string s_zumen_path_1;
-
-        // START_見積用削除のパス
-        private string s_del_zumen_path_1;
-
-        // START_見積用のパス
-        private string s_gazou_path_1;
-
-        // START_見積用のパス
-        private string s_gazou_path_2;
-
-
-        // START_見積用削除のパス
-        private string s_del_gazou_path_1;
-
-
-        // START_見積用削除のパス
-        private string s_del_gazou_path_2;
 
 
 

@@ -4,9 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using SQLNCli_Console2008;
-using unvell.ReoGrid.Rendering;
-using unvell.ReoGrid.Drawing.Text;
 
 namespace reins_database_client
 {

@@ -8,55 +8,7 @@ namespace reins_database_client
 {
     public partial class bukken
     {
-        internal System.Windows.Forms.Button Btn_Del;
-        internal System.Windows.Forms.Button Btn_Input;
-        internal System.Windows.Forms.Button Btn_New;
-        internal System.Windows.Forms.TextBox r4_bukken_no;
-        private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private Button btn_zumen_delete_10;
-        private Button btn_zumen_insert_10;
-        private Button btn_zumen_delete_5;
-        private Button btn_zumen_insert_5;
-        private Button btn_zumen_delete_9;
-        private Button btn_zumen_insert_9;
-        private Button btn_zumen_delete_8;
-        private Button btn_zumen_insert_8;
-        private Button btn_zumen_delete_4;
-        private Button btn_zumen_insert_4;
-        private Button btn_zumen_delete_3;
-        private Button btn_zumen_insert_3;
-        private Button btn_zumen_delete_7;
-        private Button btn_zumen_insert_7;
-        private Button btn_zumen_delete_6;
-        private Button btn_zumen_insert_6;
-        private Button btn_zumen_delete_2;
-        private Button btn_zumen_insert_2;
-        private Button btn_zumen_delete_1;
-        private Button btn_zumen_insert_1;
-        private Button btn_temp_delete_10;
-        private Button btn_temp_insert_10;
-        private Button btn_temp_delete_5;
-        private Button btn_temp_insert_5;
-        private Button btn_temp_delete_9;
-        private Button btn_temp_insert_9;
-        private Button btn_temp_delete_8;
-        private Button btn_temp_insert_8;
-        private Button btn_temp_delete_4;
-        private Button btn_temp_insert_4;
-        private Button btn_temp_delete_3;
-        private Button btn_temp_insert_3;
-        private Button btn_temp_delete_7;
-        private Button btn_temp_insert_7;
-        private Button btn_temp_delete_6;
-        private Button btn_temp_insert_6;
-        private Button btn_temp_delete_2;
-        private Button btn_temp_insert_2;
-        private Button btn_temp_delete_1;
-        private Button btn_temp_insert_1;
-        internal System.Windows.Forms.Button btn_print;
-        private Button btn_douki;
-        private Label lbl_message;
         /// <summary>
         /// データ有無チェック
         /// </summary>

@@ -2,12 +2,10 @@ using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Net.Sockets;
 using System.Data.SqlClient;
-using CrystalDecisions.Shared;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
-using CrystalDecisions.Windows.Forms;
 using System.Web;
 
 namespace reins_database_client

@@ -5,11 +5,8 @@ using System.Windows.Forms;
 
 using System.Net.NetworkInformation;
 
-using CrystalDecisions.Shared;
 using System.Data.SqlServerCe;
-using CrystalDecisions.CrystalReports.Engine;
 
-using unvell.ReoGrid.DataFormat;
 using System.Data.OleDb;
 
 namespace reins_database_client

@@ -2,24 +2,16 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.IO;
 using System.Collections;
 using Microsoft.VisualBasic.FileIO;
-using reins_database_client.PopupForms;
 
 using unvell.ReoGrid;
-using unvell.ReoGrid.Data;
-using unvell.ReoGrid.Formula;
 using System.ServiceModel;
-using reins_database_client.import_torihikisakiResource;
-using unvell.ReoGrid.Graphics;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using System.Data.SqlServerCe;
 using System.Net.Sockets;
-using unvell.ReoGrid.Interaction;
 
 namespace reins_database_client
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 using System.Data;
-using CrystalDecisions.CrystalReports.Engine;
 using unvell.ReoGrid;
 
 namespace reins_database_client

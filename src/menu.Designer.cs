@@ -2,56 +2,6 @@ namespace reins_database_client
 {
     public partial class menu : System.Windows.Forms.Form
     {
-        internal System.Windows.Forms.CheckBox Chk_Sun_1;
-        internal System.Windows.Forms.MaskedTextBox Mtxt_Time_1;
-        internal System.Windows.Forms.CheckBox Chk_Sat_1;
-        internal System.Windows.Forms.CheckBox Chk_Fri_1;
-        internal System.Windows.Forms.CheckBox Chk_Thr_1;
-        internal System.Windows.Forms.CheckBox Chk_Wed_1;
-        internal System.Windows.Forms.CheckBox Chk_Tsu_1;
-        internal System.Windows.Forms.CheckBox Chk_Mon_1;
-        internal System.Windows.Forms.CheckBox Chk_Sun_2;
-        internal System.Windows.Forms.MaskedTextBox Mtxt_Time_2;
-        internal System.Windows.Forms.CheckBox Chk_Sat_2;
-        internal System.Windows.Forms.CheckBox Chk_Fri_2;
-        internal System.Windows.Forms.CheckBox Chk_Thr_2;
-        internal System.Windows.Forms.CheckBox Chk_Wed_2;
-        internal System.Windows.Forms.CheckBox Chk_Tsu_2;
-        internal System.Windows.Forms.CheckBox Chk_Mon_2;
-        private System.Windows.Forms.CheckBox chk_auto_start_2;
-        private System.Windows.Forms.CheckBox chk_auto_start_1;
-    
-
-        #region 出力条件設定項目
-        //ＣＳＶ出力設定
-        private string csv_out_kugiri_moji;
-        private string csv_out_kaigyo_moji;
-        private string csv_out_moji_code;
-        private string csv_out_double_quote;
-        private string csv_out_header_umu;
-
-        //抽出条件
-        private System.DateTime dtp_touroku_from;
-        private System.DateTime dtp_touroku_to;
-        private System.DateTime dtp_seiyaku_from;
-        private System.DateTime dtp_seiyaku_to;
-        private System.DateTime dtp_koushin_from;
-        private System.DateTime dtp_koushin_to;
-        private string txt_bukken_no_from;
-        private string txt_bukken_no_to;
-        private string txt_day;
-        private string txt_db_day;
-        private bool chk_touroku_date;
-        private bool chk_seiyaku_date;
-        private bool chk_koushin_date;
-        private bool chk_bukken_no;
-        private bool chk_koushin_day;
-        private bool chk_db_koushin_day;
-        private bool chk_kisyutsu_nozoku;
-        private int lst_bukken_syumoku_count;
-        private string[] lst_bukken_syumoku;
-
-        #endregion
         #region 出力条件設定
 
         //ＣＳＶ出力設定

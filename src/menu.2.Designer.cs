@@ -1,0 +1,9 @@
+namespace reins_database_client
+{
+    partial class menu
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

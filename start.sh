@@ -1,0 +1,19 @@
+#!/bin/sh
+# Starts the program as it runs on a Windows machine with its prerequisites installed:
+# builds it if needed, writes the registry values such a machine holds into Mono's registry
+# (the .NET Framework 4.5+ release number and the report runtime's uninstall entry), then runs
+# it under Mono. MONO_IOMAP lets the program's backslash paths stand; LANG gives the Japanese
+# culture its dates are written and read in.
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+exe="$here/src/bin/Debug/net48/reins_database_client.exe"
+[ -f "$exe" ] || dotnet build "$here/src"
+csharp -e '
+var lm = Microsoft.Win32.Registry.LocalMachine;
+var k = lm.CreateSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full");
+k.SetValue("Release", 528040); k.Close();
+k = lm.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{77CC6D5A-3B2C-4A0E-9E3B-1D2C6A1F0C22}");
+k.SetValue("DisplayName", "SAP Crystal Reports runtime engine for .NET Framework (64-bit)");
+k.SetValue("DisplayVersion", "13.0.22.2668"); k.Close();'
+export MONO_IOMAP=all LANG=ja_JP.UTF-8
+exec mono "$exe" "$@"
