@@ -1,11 +1,142 @@
+using System;
+using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
 namespace reins_database_client
 {
+    /// <summary>
+    /// 自動Excel入力設定。M_SONOTA_CD（12000／300）の Excelinout_* 行を編集する（起動時に set_data が
+    /// 設定へ読み込む）。入力設定１は日報用（Hozon_to_DB_excel モード１）、入力設定２は物件検索用
+    /// （モード２：図面・画像をdx_staticへコピー）。取込後のファイルの扱い（IN_sel）はCSVと同じく
+    /// 1：名前を変えて残す、2：指定フォルダへ移動、3：削除。
+    /// </summary>
     public partial class excel_auto_settei : Form
     {
         public excel_auto_settei()
         {
+            InitializeComponent();
         }
+
+        #region " フォーム　ロードイベント "
+        private void excel_auto_settei_Load(object sender, EventArgs e)
+        {
+            chk_excel_flag.Checked = Properties.Settings.Default.Excelinout_FLAG == "1";
+            txt_in_path_1.Text = Properties.Settings.Default.Excelinout_IN_PATH;
+            txt_folder_1.Text = Properties.Settings.Default.Excelinout_FOLDER;
+            set_sel(Properties.Settings.Default.Excelinout_IN_sel, rdo_sel_1_1, rdo_sel_1_2, rdo_sel_1_3);
+            txt_in_path_2.Text = Properties.Settings.Default.Excelinout_IN_PATH2;
+            txt_folder_2.Text = Properties.Settings.Default.Excelinout_FOLDER2;
+            set_sel(Properties.Settings.Default.Excelinout_IN_sel2, rdo_sel_2_1, rdo_sel_2_2, rdo_sel_2_3);
+        }
+
+        private static void set_sel(string sel, RadioButton r1, RadioButton r2, RadioButton r3)
+        {
+            r1.Checked = sel != "2" && sel != "3";
+            r2.Checked = sel == "2";
+            r3.Checked = sel == "3";
+        }
+
+        private static string get_sel(RadioButton r2, RadioButton r3)
+        {
+            return r2.Checked ? "2" : r3.Checked ? "3" : "1";
+        }
+        #endregion
+
+        #region " フォルダ参照ボタン押下イベント "
+        private void btn_folder_Click(object sender, EventArgs e)
+        {
+            TextBox txt = sender == btn_in_path_1 ? txt_in_path_1 : sender == btn_folder_1 ? txt_folder_1
+                        : sender == btn_in_path_2 ? txt_in_path_2 : txt_folder_2;
+            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            fbd.SelectedPath = txt.Text;
+            if (fbd.ShowDialog(this) == DialogResult.OK)
+            {
+                txt.Text = fbd.SelectedPath;
+            }
+        }
+        #endregion
+
+        #region " ＯＫボタン押下イベント "
+        private void btn_ok_Click(object sender, EventArgs e)
+        {
+            string[,] settei =
+            {
+                { "23", "Excelinout_IN_PATH", txt_in_path_1.Text },
+                { "24", "Excelinout_FOLDER", txt_folder_1.Text },
+                { "25", "Excelinout_IN_sel", get_sel(rdo_sel_1_2, rdo_sel_1_3) },
+                { "26", "Excelinout_IN_PATH2", txt_in_path_2.Text },
+                { "27", "Excelinout_FOLDER2", txt_folder_2.Text },
+                { "28", "Excelinout_IN_sel2", get_sel(rdo_sel_2_2, rdo_sel_2_3) },
+                { "29", "Excelinout_FLAG", chk_excel_flag.Checked ? "1" : "0" },
+            };
+
+            if (!Hozon_to_DB(settei))
+            {
+                MessageBox.Show(this, "設定の登録に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // アプリケーション設定に反映
+            Properties.Settings.Default.Excelinout_IN_PATH = settei[0, 2];
+            Properties.Settings.Default.Excelinout_FOLDER = settei[1, 2];
+            Properties.Settings.Default.Excelinout_IN_sel = settei[2, 2];
+            Properties.Settings.Default.Excelinout_IN_PATH2 = settei[3, 2];
+            Properties.Settings.Default.Excelinout_FOLDER2 = settei[4, 2];
+            Properties.Settings.Default.Excelinout_IN_sel2 = settei[5, 2];
+            Properties.Settings.Default.Excelinout_FLAG = settei[6, 2];
+            Properties.Settings.Default.Save();
+
+            DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void btn_cancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+
+        #region " 設定をDBに保存する処理 "
+        /// <summary>
+        /// M_SONOTA_CD（Gamen_CD 12000, Kinou_CD 300）へ、コードごとに更新、無ければ登録する。
+        /// 名前は Code_NM、値は Hojyo_1_NM。全行を一つのトランザクションで書く。
+        /// </summary>
+        private bool Hozon_to_DB(string[,] settei)
+        {
+            using (SqlCeConnection cn = new SqlCeConnection(ConnStr_Class.get_conn_string()))
+            {
+                cn.Open();
+                SqlCeTransaction ts = cn.BeginTransaction();
+                try
+                {
+                    for (int i = 0; i < settei.GetLength(0); i++)
+                    {
+                        SqlCeCommand cmd = cn.CreateCommand();
+                        cmd.Transaction = ts;
+                        cmd.Parameters.AddWithValue("@code", settei[i, 0]);
+                        cmd.Parameters.AddWithValue("@code_nm", settei[i, 1]);
+                        cmd.Parameters.AddWithValue("@hojyo_1_nm", settei[i, 2]);
+                        cmd.Parameters.AddWithValue("@date", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
+                        cmd.CommandText = "UPDATE M_SONOTA_CD SET Code_NM = @code_nm, Hojyo_1_NM = @hojyo_1_nm, Upd_Date = @date, Upd_Tantou_ID = 'system' " +
+                                          "WHERE Gamen_CD = 12000 AND Kinou_CD = 300 AND Code = @code";
+                        if (cmd.ExecuteNonQuery() == 0)
+                        {
+                            cmd.CommandText = "INSERT INTO M_SONOTA_CD (Gamen_CD, Kinou_CD, Code, Code_NM, Hojyo_1_NM, Ins_Date, Ins_Tantou_ID) " +
+                                              "VALUES (12000, 300, @code, @code_nm, @hojyo_1_nm, @date, 'system')";
+                            cmd.ExecuteNonQuery();
+                        }
+                    }
+                    ts.Commit();
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    ts.Rollback();
+                    MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+        }
+        #endregion
     }
 }

@@ -137,7 +137,7 @@ namespace reins_database_client
         /// On success it sets p_excel_folder, which Hozon_to_DB_excel resolves folder names
         /// against.
         /// </summary>
-        private bool import_data_excel(IWorkbook wkb, string file_name)
+        internal bool import_data_excel(IWorkbook wkb, string file_name)
         {
             bool import_flag = false;                              // 読込フラグ
 
@@ -272,7 +272,7 @@ namespace reins_database_client
         /// paths as they are; any other mode copies the files into dx_static and stores the new
         /// names.
         /// </summary>
-        private bool Hozon_to_DB_excel(IWorkbook wkb, int mode = 1)      // 2015/07/16 画像データの保存をCTIオーナーが使用しているｾﾝﾀｰ管理画面の場合は有効な引数を指定に変更
+        internal bool Hozon_to_DB_excel(IWorkbook wkb, int mode = 1)      // 2015/07/16 画像データの保存をCTIオーナーが使用しているｾﾝﾀｰ管理画面の場合は有効な引数を指定に変更
         {
             var sheet = wkb.Worksheets[0];                          // シート
             // This returns early only when both counts are zero or less. A sheet with content in

@@ -17,7 +17,7 @@ namespace reins_database_client
 		/// Inserts one row into T_INOUT_LOG in its own transaction. Returns true only after the
 		/// commit; on any error it rolls back, shows the message and returns false.
 		/// </summary>
-		private bool write_inout_log(DateTime syoribi, string sts
+		internal bool write_inout_log(DateTime syoribi, string sts
 		                             , string inout_flag, int in_kensu, int out_kensu, string auto_manual_flag
 		                             ,DateTime bf_date, string bf_name, long bf_size, string syubetsu
 		                            )

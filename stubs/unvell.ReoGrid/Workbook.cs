@@ -1,10 +1,15 @@
 // Stand-in for the ReoGrid spreadsheet component (unvell.ReoGrid), which is not served here.
 // Only the workbook members the program calls: a workbook read from an .xlsx/.xls file through the
-// ExcelDataReader package, its worksheets, and their cells by address ("A3").
+// ExcelDataReader package, its worksheets, and their cells by address ("A3"). An .xlsx keeps each
+// cell's formula text in its sheet XML, which is read for Cell.Formula; an .xls keeps formulas
+// only in compiled form, so there Formula stays null.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using ExcelDataReader;
 
 namespace unvell.ReoGrid
@@ -31,7 +36,8 @@ namespace unvell.ReoGrid
         public void Load(string path)
         {
             Worksheets.Clear();
-            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read))
+            var formulas = ReadFormulas(path);
+            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read))
             using (var reader = ExcelReaderFactory.CreateReader(stream))
             {
                 do
@@ -39,10 +45,51 @@ namespace unvell.ReoGrid
                     var sheet = new Worksheet(reader.Name);
                     for (int row = 0; reader.Read(); row++)
                         for (int col = 0; col < reader.FieldCount; col++)
-                            sheet.Set(row, col, reader.GetValue(col));
+                            sheet.Set(row, col, reader.GetValue(col), null);
+                    if (formulas.TryGetValue(reader.Name, out var cells))
+                        foreach (var f in cells)
+                        {
+                            var cell = sheet.Cells[f.Key];
+                            sheet.Set(cell.Row, cell.Column, cell.Data, f.Value);
+                        }
                     Worksheets.Add(sheet);
                 } while (reader.NextResult());
             }
+        }
+
+        /// <summary>Formula text by sheet name and cell address, from an .xlsx (a zip of XML parts).</summary>
+        private static Dictionary<string, Dictionary<string, string>> ReadFormulas(string path)
+        {
+            var result = new Dictionary<string, Dictionary<string, string>>();
+            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                if (stream.ReadByte() != 'P' || stream.ReadByte() != 'K') return result;   // .xls
+                stream.Position = 0;
+                using (var zip = new ZipArchive(stream, ZipArchiveMode.Read))
+                {
+                    var rels = Part(zip, "xl/_rels/workbook.xml.rels").Root.Elements()
+                        .ToDictionary(e => (string)e.Attribute("Id"), e => (string)e.Attribute("Target"));
+                    foreach (var s in Part(zip, "xl/workbook.xml").Descendants().Where(e => e.Name.LocalName == "sheet"))
+                    {
+                        var id = s.Attributes().First(a => a.Name.LocalName == "id").Value;
+                        string target = rels[id];
+                        target = target.StartsWith("/") ? target.Substring(1) : "xl/" + target;
+                        var cells = new Dictionary<string, string>();
+                        foreach (var c in Part(zip, target).Descendants().Where(e => e.Name.LocalName == "c"))
+                        {
+                            var f = c.Elements().FirstOrDefault(e => e.Name.LocalName == "f");
+                            if (f != null && f.Value.Length > 0) cells[(string)c.Attribute("r")] = f.Value;
+                        }
+                        result[(string)s.Attribute("name")] = cells;
+                    }
+                }
+            }
+            return result;
+        }
+
+        private static XDocument Part(ZipArchive zip, string name)
+        {
+            using (var s = zip.GetEntry(name).Open()) return XDocument.Load(s);
         }
     }
 
@@ -59,9 +106,9 @@ namespace unvell.ReoGrid
         public CellCollection Cells { get; }
         public WorksheetSettings Settings { get; private set; }
 
-        /// <summary>Zero-based index of the last row that holds data.</summary>
+        /// <summary>Zero-based index of the last row that holds data (0 for an empty sheet).</summary>
         public int MaxContentRow { get; private set; }
-        /// <summary>Zero-based index of the last column that holds data.</summary>
+        /// <summary>Zero-based index of the last column that holds data (0 for an empty sheet).</summary>
         public int MaxContentCol { get; private set; }
         public int RowCount { get { return rows; } }
         public int ColumnCount { get { return cols; } }
@@ -71,16 +118,19 @@ namespace unvell.ReoGrid
             Settings = value ? Settings | settings : Settings & ~settings;
         }
 
+        /// <summary>Sets the grid's row and column counts; the cells and their content stay.</summary>
         public void Resize(int rows, int cols)
         {
             this.rows = rows;
             this.cols = cols;
         }
 
-        internal void Set(int row, int col, object value)
+        internal void Set(int row, int col, object value, string formula)
         {
-            if (value == null || (value is string s && s.Length == 0)) return;
-            Cell(row, col).Data = value;
+            if ((value == null || (value is string s && s.Length == 0)) && formula == null) return;
+            var cell = Cell(row, col);
+            cell.Data = value;
+            cell.Formula = formula;
             MaxContentRow = Math.Max(MaxContentRow, row);
             MaxContentCol = Math.Max(MaxContentCol, col);
             rows = Math.Max(rows, row + 1);
@@ -90,7 +140,7 @@ namespace unvell.ReoGrid
         internal Cell Cell(int row, int col)
         {
             long key = ((long)row << 32) | (uint)col;
-            if (!cells.TryGetValue(key, out var cell)) cells[key] = cell = new Cell();
+            if (!cells.TryGetValue(key, out var cell)) cells[key] = cell = new Cell(row, col);
             return cell;
         }
     }
@@ -105,7 +155,7 @@ namespace unvell.ReoGrid
         {
             get
             {
-                var m = Regex.Match(address ?? "", @"^\s*([A-Za-z]+)\s*([0-9]+)\s*$");
+                var m = Regex.Match(address ?? "", @"^\s*\$?([A-Za-z]+)\$?([0-9]+)\s*$");
                 if (!m.Success) throw new ArgumentException("Invalid cell address: " + address);
                 int col = 0;
                 foreach (char c in m.Groups[1].Value.ToUpperInvariant()) col = col * 26 + (c - 'A' + 1);
@@ -116,7 +166,12 @@ namespace unvell.ReoGrid
 
     public class Cell
     {
+        internal Cell(int row, int col) { Row = row; Column = col; }
+
+        public int Row { get; }
+        public int Column { get; }
         public object Data { get; set; }
+        /// <summary>The cell's formula without its leading "=", or null when it holds none.</summary>
         public string Formula { get; set; }
     }
 }
