@@ -325,7 +325,7 @@ namespace reins_database_client
             // btn_csv_out
             // 
             this.btn_csv_out.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_csv_out.Location = new System.Drawing.Point(210, 18);
+            this.btn_csv_out.Location = new System.Drawing.Point(204, 18);
             this.btn_csv_out.Name = "btn_csv_out";
             this.btn_csv_out.Size = new System.Drawing.Size(180, 60);
             this.btn_csv_out.TabIndex = 1;
@@ -336,7 +336,7 @@ namespace reins_database_client
             // btn_bugazou_zumen_excel_in
             // 
             this.btn_bugazou_zumen_excel_in.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_bugazou_zumen_excel_in.Location = new System.Drawing.Point(402, 18);
+            this.btn_bugazou_zumen_excel_in.Location = new System.Drawing.Point(390, 18);
             this.btn_bugazou_zumen_excel_in.Name = "btn_bugazou_zumen_excel_in";
             this.btn_bugazou_zumen_excel_in.Size = new System.Drawing.Size(180, 60);
             this.btn_bugazou_zumen_excel_in.TabIndex = 2;
@@ -371,7 +371,7 @@ namespace reins_database_client
             // btn_bkn_touroku
             // 
             this.btn_bkn_touroku.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_bkn_touroku.Location = new System.Drawing.Point(210, 18);
+            this.btn_bkn_touroku.Location = new System.Drawing.Point(204, 18);
             this.btn_bkn_touroku.Name = "btn_bkn_touroku";
             this.btn_bkn_touroku.Size = new System.Drawing.Size(180, 60);
             this.btn_bkn_touroku.TabIndex = 1;
@@ -382,7 +382,7 @@ namespace reins_database_client
             // btn_kokyaku_touroku
             // 
             this.btn_kokyaku_touroku.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_kokyaku_touroku.Location = new System.Drawing.Point(402, 18);
+            this.btn_kokyaku_touroku.Location = new System.Drawing.Point(390, 18);
             this.btn_kokyaku_touroku.Name = "btn_kokyaku_touroku";
             this.btn_kokyaku_touroku.Size = new System.Drawing.Size(180, 60);
             this.btn_kokyaku_touroku.TabIndex = 2;
@@ -404,7 +404,7 @@ namespace reins_database_client
             // btn_mail_setting
             // 
             this.btn_mail_setting.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_mail_setting.Location = new System.Drawing.Point(210, 96);
+            this.btn_mail_setting.Location = new System.Drawing.Point(204, 96);
             this.btn_mail_setting.Name = "btn_mail_setting";
             this.btn_mail_setting.Size = new System.Drawing.Size(180, 60);
             this.btn_mail_setting.TabIndex = 4;
@@ -731,7 +731,7 @@ namespace reins_database_client
             // btn_version_info
             // 
             this.btn_version_info.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_version_info.Location = new System.Drawing.Point(210, 18);
+            this.btn_version_info.Location = new System.Drawing.Point(204, 18);
             this.btn_version_info.Name = "btn_version_info";
             this.btn_version_info.Size = new System.Drawing.Size(180, 60);
             this.btn_version_info.TabIndex = 1;
@@ -742,7 +742,7 @@ namespace reins_database_client
             // btn_syutsuryoku_settei
             // 
             this.btn_syutsuryoku_settei.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_syutsuryoku_settei.Location = new System.Drawing.Point(402, 18);
+            this.btn_syutsuryoku_settei.Location = new System.Drawing.Point(390, 18);
             this.btn_syutsuryoku_settei.Name = "btn_syutsuryoku_settei";
             this.btn_syutsuryoku_settei.Size = new System.Drawing.Size(180, 60);
             this.btn_syutsuryoku_settei.TabIndex = 2;
@@ -764,7 +764,7 @@ namespace reins_database_client
             // btn_auto_nyusyutsuryoku_settei
             // 
             this.btn_auto_nyusyutsuryoku_settei.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_auto_nyusyutsuryoku_settei.Location = new System.Drawing.Point(210, 96);
+            this.btn_auto_nyusyutsuryoku_settei.Location = new System.Drawing.Point(204, 96);
             this.btn_auto_nyusyutsuryoku_settei.Name = "btn_auto_nyusyutsuryoku_settei";
             this.btn_auto_nyusyutsuryoku_settei.Size = new System.Drawing.Size(180, 60);
             this.btn_auto_nyusyutsuryoku_settei.TabIndex = 4;
@@ -775,7 +775,7 @@ namespace reins_database_client
             // btn_auto_excel_nyuryoku_settei
             // 
             this.btn_auto_excel_nyuryoku_settei.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_auto_excel_nyuryoku_settei.Location = new System.Drawing.Point(402, 96);
+            this.btn_auto_excel_nyuryoku_settei.Location = new System.Drawing.Point(390, 96);
             this.btn_auto_excel_nyuryoku_settei.Name = "btn_auto_excel_nyuryoku_settei";
             this.btn_auto_excel_nyuryoku_settei.Size = new System.Drawing.Size(180, 60);
             this.btn_auto_excel_nyuryoku_settei.TabIndex = 5;
@@ -821,7 +821,7 @@ namespace reins_database_client
             // btn_restore
             // 
             this.btn_restore.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_restore.Location = new System.Drawing.Point(210, 18);
+            this.btn_restore.Location = new System.Drawing.Point(204, 18);
             this.btn_restore.Name = "btn_restore";
             this.btn_restore.Size = new System.Drawing.Size(180, 60);
             this.btn_restore.TabIndex = 1;
@@ -832,7 +832,7 @@ namespace reins_database_client
             // btn_syokika
             // 
             this.btn_syokika.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_syokika.Location = new System.Drawing.Point(402, 18);
+            this.btn_syokika.Location = new System.Drawing.Point(390, 18);
             this.btn_syokika.Name = "btn_syokika";
             this.btn_syokika.Size = new System.Drawing.Size(180, 60);
             this.btn_syokika.TabIndex = 2;
@@ -854,7 +854,7 @@ namespace reins_database_client
             // btn_log
             // 
             this.btn_log.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_log.Location = new System.Drawing.Point(210, 96);
+            this.btn_log.Location = new System.Drawing.Point(204, 96);
             this.btn_log.Name = "btn_log";
             this.btn_log.Size = new System.Drawing.Size(180, 60);
             this.btn_log.TabIndex = 4;
@@ -888,7 +888,7 @@ namespace reins_database_client
             // btn_server_douki
             // 
             this.btn_server_douki.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_server_douki.Location = new System.Drawing.Point(210, 18);
+            this.btn_server_douki.Location = new System.Drawing.Point(204, 18);
             this.btn_server_douki.Name = "btn_server_douki";
             this.btn_server_douki.Size = new System.Drawing.Size(180, 60);
             this.btn_server_douki.TabIndex = 1;
@@ -899,7 +899,7 @@ namespace reins_database_client
             // btn_server_saisetsuzoku
             // 
             this.btn_server_saisetsuzoku.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_server_saisetsuzoku.Location = new System.Drawing.Point(402, 18);
+            this.btn_server_saisetsuzoku.Location = new System.Drawing.Point(390, 18);
             this.btn_server_saisetsuzoku.Name = "btn_server_saisetsuzoku";
             this.btn_server_saisetsuzoku.Size = new System.Drawing.Size(180, 60);
             this.btn_server_saisetsuzoku.TabIndex = 2;
