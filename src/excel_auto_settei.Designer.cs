@@ -52,7 +52,7 @@ namespace reins_database_client
             this.chk_excel_flag.Size = new System.Drawing.Size(300, 16);
             this.chk_excel_flag.Name = "chk_excel_flag";
             this.chk_excel_flag.TabIndex = 0;
-            this.chk_excel_flag.Text = "自動Excel入力を行う";
+            this.chk_excel_flag.Text = "自動Excel取込を行う";
             this.chk_excel_flag.UseVisualStyleBackColor = true;
             // 
             // lbl_in_path_1
@@ -313,7 +313,7 @@ namespace reins_database_client
             this.MinimizeBox = false;
             this.Name = "excel_auto_settei";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "自動Excel入力設定";
+            this.Text = "自動Excel取込設定";
             this.Load += new System.EventHandler(this.excel_auto_settei_Load);
             this.grp_settei_1.ResumeLayout(false);
             this.grp_settei_1.PerformLayout();

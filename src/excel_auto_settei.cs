@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace reins_database_client
 {
     /// <summary>
-    /// 自動Excel入力設定。M_SONOTA_CD（12000／300）の Excelinout_* 行を編集する（起動時に set_data が
+    /// 自動Excel取込設定（自動Excel入力設定）。M_SONOTA_CD（12000／300）の Excelinout_* 行を編集する（起動時に set_data が
     /// 設定へ読み込む）。入力設定１は日報用（Hozon_to_DB_excel モード１）、入力設定２は物件検索用
     /// （モード２：図面・画像をdx_staticへコピー）。取込後のファイルの扱い（IN_sel）はCSVと同じく
     /// 1：名前を変えて残す、2：指定フォルダへ移動、3：削除。

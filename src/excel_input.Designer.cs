@@ -98,7 +98,7 @@ namespace reins_database_client
             this.MinimizeBox = false;
             this.Name = "excel_input";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "画像・図面Excel入力";
+            this.Text = "物件画像・図面Excel取込";
             this.ResumeLayout(false);
             this.PerformLayout();
 

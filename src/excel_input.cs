@@ -6,7 +6,7 @@ using unvell.ReoGrid;
 namespace reins_database_client
 {
     /// <summary>
-    /// 画像・図面Excel入力。選択したExcelファイルの図面PDF・物件画像を、メニューのExcel取込処理
+    /// 物件画像・図面Excel取込（画像・図面Excel入力）。選択したExcelファイルの図面PDF・物件画像を、メニューのExcel取込処理
     /// （import_data_excel → Hozon_to_DB_excel）で物件データに登録し、dx_staticへコピーする。
     /// 図面PDF・画像フォルダは、Excelファイルのあるフォルダからのリンク先として読み込まれる。
     /// </summary>

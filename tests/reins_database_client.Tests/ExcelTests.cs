@@ -13,7 +13,7 @@ using System.Data.SqlServerCe;
 using reins_database_client;
 using Xunit;
 
-// 画像・図面Excel入力（excel_input）と自動Excel入力設定（excel_auto_settei）を、メニューを親にして動かす。
+// 物件画像・図面Excel取込（excel_input）と自動Excel取込設定（excel_auto_settei）を、メニューを親にして動かす。
 public class ExcelTests : IDisposable
 {
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
