@@ -16,4 +16,5 @@ k = lm.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{77CC6
 k.SetValue("DisplayName", "SAP Crystal Reports runtime engine for .NET Framework (64-bit)");
 k.SetValue("DisplayVersion", "13.0.22.2668"); k.Close();'
 export MONO_IOMAP=all LANG=ja_JP.UTF-8
+cd "$(dirname "$exe")"   # the shortcut starts it in its install folder, where .\reinsDB.sdf is (menu.3.cs:398)
 exec mono "$exe" "$@"

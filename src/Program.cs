@@ -79,7 +79,7 @@ namespace reins_database_client
                     return;
                 }
 
-                string file_path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\reinsDB.sdf";
+                string file_path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\reinsDB.sdf";
                 if (System.IO.File.Exists(file_path))
                 {
                     Properties.Settings.Default.App_Data = "Data Source=" + file_path;
@@ -91,7 +91,7 @@ namespace reins_database_client
                     Properties.Settings.Default.Save();
                 }
 
-                string file_path1 = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\物件ツリー.xml";
+                string file_path1 = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\物件ツリー.xml";
                 if (System.IO.File.Exists(file_path1))
                 {
                     Properties.Settings.Default.BukkenTree_Path = file_path1;

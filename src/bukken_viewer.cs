@@ -79,7 +79,7 @@ namespace reins_database_client
                                 // The fallback to the older data folder is taken without checking
                                 // that the file exists there, so a name found in neither place
                                 // ends at File.Copy, whose exception is shown by the catch below.
-                                string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                                string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                                 zumen_file_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_zumen_file_name_6.Text);
                             }
                         }
@@ -211,7 +211,7 @@ namespace reins_database_client
                         {
                             // Fallback to the older data folder; the File.Exists check below
                             // decides whether the image can be shown or is reported as removed.
-                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                             image_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_file_name_7.Text);
                         }
                     }
@@ -359,7 +359,7 @@ namespace reins_database_client
                         }
                         else
                         {
-                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                             image_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_zumen_file_name_7.Text);
                         }
                     }
@@ -457,7 +457,7 @@ namespace reins_database_client
                             }
                             else
                             {
-                                string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                                string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                                 zumen_file_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_zumen_file_name_7.Text);
                             }
                         }
@@ -576,7 +576,7 @@ namespace reins_database_client
                         }
                         else
                         {
-                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                             image_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_file_name_8.Text);
                         }
                     }
@@ -714,7 +714,7 @@ namespace reins_database_client
                         }
                         else
                         {
-                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\AGRIMO.JP\日報検索データベースクライアント\";
+                            string old_app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
                             image_name = old_app_data_folder + System.IO.Path.GetFileName(this.txt_zumen_file_name_8.Text);
                         }
                     }

@@ -931,7 +931,7 @@ namespace reins_database_client
                         }
                         else
                         {
-                            System.IO.File.Copy(@"\reinsDB.sdf", Return_Path, true);
+                            System.IO.File.Copy(@".\reinsDB.sdf", Return_Path, true);
                         }
 
                         this.Invoke(new Action(() =>

@@ -24,9 +24,9 @@ namespace System.Data.SqlServerCe
             string path = SqlCeDialect.DataSource(ConnectionString);
             if (!File.Exists(path))
                 throw new InvalidOperationException("The database file cannot be found. [ Data Source = " + path + " ]");
+            SqlCeDialect.RegisterFunctions();
             inner = new SqliteConnection("Data Source=" + path + ";Version=3;FailIfMissing=True");
             inner.Open();
-            SqlCeDialect.RegisterFunctions();
         }
 
         public void Close()
