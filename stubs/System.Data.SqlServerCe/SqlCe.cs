@@ -52,7 +52,6 @@ namespace System.Data.SqlServerCe
 
     public class SqlCeParameter
     {
-        public SqlCeParameter() { }
         public SqlCeParameter(string name, object value) { ParameterName = name; Value = value; }
         public SqlCeParameter(string name, SqlDbType type) { ParameterName = name; SqlDbType = type; }
         public SqlCeParameter(string name, SqlDbType type, int size) : this(name, type) { Size = size; }
@@ -100,8 +99,6 @@ namespace System.Data.SqlServerCe
 
     public class SqlCeCommand : IDisposable
     {
-        public SqlCeCommand() { }
-        public SqlCeCommand(string commandText) { CommandText = commandText; }
         public SqlCeCommand(string commandText, SqlCeConnection connection) { CommandText = commandText; Connection = connection; }
 
         public string CommandText { get; set; }
@@ -155,8 +152,6 @@ namespace System.Data.SqlServerCe
         internal SqlCeDataReader(SqliteCommand c, SqliteDataReader r) { cmd = c; inner = r; }
 
         public bool Read() { return inner.Read(); }
-        public object this[string name] { get { return inner[name]; } }
-        public object this[int i] { get { return inner[i]; } }
         public void Close() { inner.Close(); cmd.Dispose(); }
         public void Dispose() { Close(); }
     }
