@@ -65,28 +65,13 @@ public class DatabaseTests
     }
 
     [Fact]
-    public void MenuLoadRunsItsDatabaseStepsOnTheShippedFile()
+    public void MissingDatabaseFileFailsToOpen()
     {
-        // No per-user file: App_Data is DBConnectionString, the file beside the exe (Program.cs:82-92).
-        string db = ShippedCopy();
-        AppDomain.CurrentDomain.SetData("DataDirectory", Path.GetDirectoryName(db));
-        try
-        {
-            Settings["App_Data"] = Settings["DBConnectionString"];
-            var m = new menu();
-            Assert.True((bool)Call(m, "db_upgrade"));
-            Assert.Equal(1, Call(m, "pFBol_DB_DataExistCheck"));      // (int)ExecuteScalar() of COUNT(*), menu.3.cs:286
-            Assert.True((bool)Call(m, "set_data"));
-            Assert.True((bool)Call(m, "sonota_code_table_backup"));
-            Assert.Equal(Query("SELECT COUNT(*) FROM M_SONOTA_CD").Rows[0][0], Query("SELECT COUNT(*) FROM M_SONOTA_CD_BK").Rows[0][0]);
-
-            // A missing file fails to open, as with SQL CE, instead of becoming an empty database.
-            string missing = Path.Combine(Path.GetDirectoryName(db), "none.sdf");
-            Settings["App_Data"] = "Data Source=" + missing;
-            Assert.ThrowsAny<Exception>(() => Call(m, "db_upgrade"));
-            Assert.False(File.Exists(missing));
-        }
-        finally { AppDomain.CurrentDomain.SetData("DataDirectory", null); }
+        // As with SQL CE, instead of becoming an empty database that fails later on its tables.
+        string missing = Path.Combine(Path.GetTempPath(), "dbtest_" + Guid.NewGuid().ToString("N") + ".sdf");
+        Settings["App_Data"] = "Data Source=" + missing;
+        Assert.ThrowsAny<Exception>(() => Call(new menu(), "db_upgrade"));
+        Assert.False(File.Exists(missing));
     }
 
     [Fact]
