@@ -13,9 +13,6 @@ using System.Windows.Forms;
 using reins_database_client;
 using Xunit;
 
-// Windows Forms on Mono, and the one settings object every job reads App_Data from, are not for use by tests in parallel.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // The local database: the SQL CE stand-in running the program's own statements on the shipped reinsDB.sdf.
 public class DatabaseTests
 {
