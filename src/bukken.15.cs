@@ -139,56 +139,58 @@ namespace reins_database_client
                 // 修正前の図面を削除する
                 if (!string.IsNullOrEmpty(del_zumen_path_1))
                 {
-                    // Deletion runs only after all ten drawing copies. Only the file name of the
+                    // Deletion runs after all ten drawing copies, so a name the slot has just been
+                    // written under again (deleted and refilled with a file of the same extension)
+                    // is not deleted. Only the file name of the
                     // stored path is kept and joined to the drawing folder, so this always deletes
                     // inside that folder, whatever folder the stored path named. A file that is
                     // already gone is not an error for File.Delete.
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_1));
+                    if (System.IO.Path.GetFileName(del_zumen_path_1) != txt_zumen_file_name_1.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_1));
                     del_zumen_path_1 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_2))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_2));
+                    if (System.IO.Path.GetFileName(del_zumen_path_2) != txt_zumen_file_name_2.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_2));
                     del_zumen_path_2 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_3))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_3));
+                    if (System.IO.Path.GetFileName(del_zumen_path_3) != txt_zumen_file_name_3.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_3));
                     del_zumen_path_3 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_4))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_4));
+                    if (System.IO.Path.GetFileName(del_zumen_path_4) != txt_zumen_file_name_4.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_4));
                     del_zumen_path_4 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_5))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_5));
+                    if (System.IO.Path.GetFileName(del_zumen_path_5) != txt_zumen_file_name_5.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_5));
                     del_zumen_path_5 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_6))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_6));
+                    if (System.IO.Path.GetFileName(del_zumen_path_6) != txt_zumen_file_name_6.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_6));
                     del_zumen_path_6 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_7))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_7));
+                    if (System.IO.Path.GetFileName(del_zumen_path_7) != txt_zumen_file_name_7.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_7));
                     del_zumen_path_7 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_8))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_8));
+                    if (System.IO.Path.GetFileName(del_zumen_path_8) != txt_zumen_file_name_8.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_8));
                     del_zumen_path_8 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_9))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_9));
+                    if (System.IO.Path.GetFileName(del_zumen_path_9) != txt_zumen_file_name_9.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_9));
                     del_zumen_path_9 = "";
                 }
                 if (!string.IsNullOrEmpty(del_zumen_path_10))
                 {
-                    System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_10));
+                    if (System.IO.Path.GetFileName(del_zumen_path_10) != txt_zumen_file_name_10.Text) System.IO.File.Delete(dir_path + System.IO.Path.GetFileName(del_zumen_path_10));
                     del_zumen_path_10 = "";
                 }
 
@@ -294,54 +296,55 @@ namespace reins_database_client
                 // 修正前の画像を削除する
                 if (!string.IsNullOrEmpty(del_gazou_path_1))
                 {
-                    // Replaced images are deleted only after all ten image copies are done. The
+                    // Replaced images are deleted after all ten image copies are done, except a
+                    // name the slot has just been written under again. The
                     // file name is taken from the stored path and joined to the images folder.
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_1));
+                    if (System.IO.Path.GetFileName(del_gazou_path_1) != txt_file_name_1.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_1));
                     del_gazou_path_1 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_2))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_2));
+                    if (System.IO.Path.GetFileName(del_gazou_path_2) != txt_file_name_2.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_2));
                     del_gazou_path_2 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_3))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_3));
+                    if (System.IO.Path.GetFileName(del_gazou_path_3) != txt_file_name_3.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_3));
                     del_gazou_path_3 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_4))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_4));
+                    if (System.IO.Path.GetFileName(del_gazou_path_4) != txt_file_name_4.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_4));
                     del_gazou_path_4 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_5))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_5));
+                    if (System.IO.Path.GetFileName(del_gazou_path_5) != txt_file_name_5.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_5));
                     del_gazou_path_5 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_6))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_6));
+                    if (System.IO.Path.GetFileName(del_gazou_path_6) != txt_file_name_6.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_6));
                     del_gazou_path_6 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_7))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_7));
+                    if (System.IO.Path.GetFileName(del_gazou_path_7) != txt_file_name_7.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_7));
                     del_gazou_path_7 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_8))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_8));
+                    if (System.IO.Path.GetFileName(del_gazou_path_8) != txt_file_name_8.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_8));
                     del_gazou_path_8 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_9))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_9));
+                    if (System.IO.Path.GetFileName(del_gazou_path_9) != txt_file_name_9.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_9));
                     del_gazou_path_9 = "";
                 }
                 if (!string.IsNullOrEmpty(del_gazou_path_10))
                 {
-                    System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_10));
+                    if (System.IO.Path.GetFileName(del_gazou_path_10) != txt_file_name_10.Text) System.IO.File.Delete(gazou_dir_path + System.IO.Path.GetFileName(del_gazou_path_10));
                     del_gazou_path_10 = "";
                 }
 

@@ -202,66 +202,66 @@ namespace reins_database_client
                         s_zumen_path_10 = "";
                     }
                 }
-                // Deletions run only after all ten floor plan uploads in this group. The photo
-                // group below follows the same order.
+                // Deletions run after all ten floor plan uploads in this group, except a name the
+                // slot has just been uploaded under again. The photo group below follows the same order.
                 if (!string.IsNullOrEmpty(s_del_zumen_path_1) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_1));
+                    if (Path.GetFileName(s_del_zumen_path_1) != txt_zumen_file_name_1.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_1));
                     s_del_zumen_path_1 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_2) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_2));
+                    if (Path.GetFileName(s_del_zumen_path_2) != txt_zumen_file_name_2.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_2));
                     s_del_zumen_path_2 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_3) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_3));
+                    if (Path.GetFileName(s_del_zumen_path_3) != txt_zumen_file_name_3.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_3));
                     s_del_zumen_path_3 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_4) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_4));
+                    if (Path.GetFileName(s_del_zumen_path_4) != txt_zumen_file_name_4.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_4));
                     s_del_zumen_path_4 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_5) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_5));
+                    if (Path.GetFileName(s_del_zumen_path_5) != txt_zumen_file_name_5.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_5));
                     s_del_zumen_path_5 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_6) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_6));
+                    if (Path.GetFileName(s_del_zumen_path_6) != txt_zumen_file_name_6.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_6));
                     s_del_zumen_path_6 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_7) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_7));
+                    if (Path.GetFileName(s_del_zumen_path_7) != txt_zumen_file_name_7.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_7));
                     s_del_zumen_path_7 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_8) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_8));
+                    if (Path.GetFileName(s_del_zumen_path_8) != txt_zumen_file_name_8.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_8));
                     s_del_zumen_path_8 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_9) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_9));
+                    if (Path.GetFileName(s_del_zumen_path_9) != txt_zumen_file_name_9.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_9));
                     s_del_zumen_path_9 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_zumen_path_10) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_10));
+                    if (Path.GetFileName(s_del_zumen_path_10) != txt_zumen_file_name_10.Text) obj.Del_File(s_hp_zumen_dir + Path.GetFileName(s_del_zumen_path_10));
                     s_del_zumen_path_10 = "";
                 }
 
@@ -420,65 +420,66 @@ namespace reins_database_client
                         s_gazou_path_10 = "";
                     }
                 }
-                // Photo deletions also strip the local folder and run after all photo uploads.
+                // Photo deletions also strip the local folder and run after all photo uploads,
+                // except a name the slot has just been uploaded under again.
                 if (!string.IsNullOrEmpty(s_del_gazou_path_1) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_1));
+                    if (Path.GetFileName(s_del_gazou_path_1) != txt_file_name_1.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_1));
                     s_del_gazou_path_1 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_2) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_2));
+                    if (Path.GetFileName(s_del_gazou_path_2) != txt_file_name_2.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_2));
                     s_del_gazou_path_2 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_3) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_3));
+                    if (Path.GetFileName(s_del_gazou_path_3) != txt_file_name_3.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_3));
                     s_del_gazou_path_3 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_4) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_4));
+                    if (Path.GetFileName(s_del_gazou_path_4) != txt_file_name_4.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_4));
                     s_del_gazou_path_4 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_5) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_5));
+                    if (Path.GetFileName(s_del_gazou_path_5) != txt_file_name_5.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_5));
                     s_del_gazou_path_5 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_6) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_6));
+                    if (Path.GetFileName(s_del_gazou_path_6) != txt_file_name_6.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_6));
                     s_del_gazou_path_6 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_7) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_7));
+                    if (Path.GetFileName(s_del_gazou_path_7) != txt_file_name_7.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_7));
                     s_del_gazou_path_7 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_8) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_8));
+                    if (Path.GetFileName(s_del_gazou_path_8) != txt_file_name_8.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_8));
                     s_del_gazou_path_8 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_9) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_9));
+                    if (Path.GetFileName(s_del_gazou_path_9) != txt_file_name_9.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_9));
                     s_del_gazou_path_9 = "";
                 }
                 if (!string.IsNullOrEmpty(s_del_gazou_path_10) == true)
                 {
                     //１ファイル削除
-                    obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_10));
+                    if (Path.GetFileName(s_del_gazou_path_10) != txt_file_name_10.Text) obj.Del_File(s_hp_gazou_dir + Path.GetFileName(s_del_gazou_path_10));
                     s_del_gazou_path_10 = "";
                 }
 
