@@ -167,6 +167,8 @@ namespace reins_database_client
 
             if (set_data() == false) { Cursor.Current = Cursors.Default; return; }
 
+            temp_data_del_setting.temp_data_del();
+
             if (sonota_code_table_backup() == false) { Cursor.Current = Cursors.Default; return; }
 
             textBoxIp.Text = Properties.Settings.Default.cti_svr_addr;

@@ -22,8 +22,14 @@ namespace System.Data.SqlServerCe
 
         private static readonly Regex InsertWithoutInto = new Regex(@"^\s*INSERT\s+(?!INTO\b)", RegexOptions.IgnoreCase);
 
+        // SQL CE's catalogue view of the tables; CE_ROWVERSION belongs to this stand-in, not to the program.
+        private static readonly Regex SchemaTables = new Regex(@"\bINFORMATION_SCHEMA\.TABLES\b", RegexOptions.IgnoreCase);
+        private const string SqliteTables = "(SELECT name AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM sqlite_master"
+            + " WHERE type = 'table' AND name NOT LIKE 'sqlite%' AND name <> 'CE_ROWVERSION')";
+
         internal static string Translate(string sql)
         {
+            sql = SchemaTables.Replace(sql, SqliteTables);
             return InsertWithoutInto.Replace(sql, "INSERT INTO ");
         }
 
