@@ -191,7 +191,7 @@ namespace reins_database_client
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "kyouyu_folder_settei";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "共有フォルダ設定";
             this.Load += new System.EventHandler(this.kyouyu_folder_settei_Load);
             this.grp_kyoyu.ResumeLayout(false);

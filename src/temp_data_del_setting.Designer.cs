@@ -37,7 +37,7 @@ namespace reins_database_client
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(340, 36);
             this.label1.TabIndex = 0;
-            this.label1.Text = "起動時に、保存期間を過ぎた一時データ（dx_cache フォルダ内のファイル）を削除します。（0 日：削除しない）";
+            this.label1.Text = "起動時に、保存期間を過ぎた一時データを削除します。\r\n（対象：dx_cache フォルダ内のファイル　0 日：削除しない）";
             // 
             // num_del_kikan
             // 
@@ -46,7 +46,6 @@ namespace reins_database_client
             this.num_del_kikan.Name = "num_del_kikan";
             this.num_del_kikan.Size = new System.Drawing.Size(70, 19);
             this.num_del_kikan.TabIndex = 1;
-            this.num_del_kikan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // label2
             // 
@@ -93,7 +92,7 @@ namespace reins_database_client
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "temp_data_del_setting";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "一時データ削除期間";
             this.Load += new System.EventHandler(this.temp_data_del_setting_Load);
             ((System.ComponentModel.ISupportInitialize)(this.num_del_kikan)).EndInit();
