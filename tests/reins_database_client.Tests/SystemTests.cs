@@ -20,7 +20,7 @@ public class SystemTests
 
     // The live database where Program.Main looks for it, made from the shipped empty reinsDB.sdf.
     static readonly string LiveDb = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
-        + @"\AGRIMO.JP\日報検索データベースクライアント\reinsDB.sdf";
+        + @"\EVNENIA.JP\日報検索データベースクライアント\reinsDB.sdf";
     static readonly string ShippedDb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "reinsDB.sdf");
 
     public SystemTests()
@@ -43,6 +43,14 @@ public class SystemTests
     static object Call(object o, string name, params object[] args)
     {
         return o.GetType().GetMethod(name, Any).Invoke(o, args);
+    }
+
+    /// <summary>The main menu with its window made, as the running program has it (its handlers Invoke on it); not loaded.</summary>
+    static menu NewMenu()
+    {
+        var m = new menu();
+        Assert.NotEqual(IntPtr.Zero, m.Handle);
+        return m;
     }
 
     static void Click(object form, string button) { ((Button)Field(form, button)).PerformClick(); }
@@ -106,7 +114,7 @@ public class SystemTests
     public void LicenceKeyIsRefusedAndTrialStays()
     {
         Settings["TM"] = "ON";
-        using (var m = new menu())
+        using (var m = NewMenu())
         {
             List<string> malformed = null, wellFormed = null;
             var texts = Run(() => Call(m, "btn_license_touroku_Click", m, EventArgs.Empty), f =>
@@ -130,7 +138,7 @@ public class SystemTests
     public void VersionInfoShowsTheAssemblyNameAndVersion()
     {
         string name = null, version = null;
-        using (var m = new menu())
+        using (var m = NewMenu())
             Run(() => Call(m, "btn_version_info_Click", m, EventArgs.Empty), f =>
             {
                 name = ((Label)Field(f, "lbl_program_name")).Text;
@@ -145,7 +153,7 @@ public class SystemTests
     public void SharedFolderIsSavedForSetDataAndShownAgain()
     {
         List<string> refused = null;
-        using (var m = new menu())
+        using (var m = NewMenu())
         {
             Run(() => Call(m, "btn_yomitori_folder_Click", m, EventArgs.Empty), f =>
             {
@@ -186,7 +194,7 @@ public class SystemTests
         File.SetLastWriteTime(oldCache, DateTime.Now.AddDays(-10));
         File.SetLastWriteTime(oldStatic, DateTime.Now.AddDays(-10));
 
-        using (var m = new menu())
+        using (var m = NewMenu())
             Run(() => Call(m, "btn_temp_del_kikan_Click", m, EventArgs.Empty), f =>
             {
                 ((NumericUpDown)Field(f, "num_del_kikan")).Value = 7;
@@ -205,7 +213,7 @@ public class SystemTests
     {
         ListView tables = null;
         string file = null;
-        using (var m = new menu())
+        using (var m = NewMenu())
             Run(() => Call(m, "btn_db_property_Click", m, EventArgs.Empty), f =>
             {
                 file = ((TextBox)Field(f, "txt_db_file")).Text;
@@ -217,5 +225,37 @@ public class SystemTests
         Assert.Equal("0", rows["T_BUKKEN"]);
         Assert.Equal("1", rows["M_SETTING"]);
         Assert.False(rows.ContainsKey("CE_ROWVERSION"));
+    }
+
+    [Fact]
+    public void AutoStartSchedulesAreSavedAndShownAtTheNextStart()
+    {
+        using (var m = NewMenu())
+        {
+            ((CheckBox)Field(m, "chk_auto_start_1")).Checked = true;
+            ((CheckBox)Field(m, "Chk_Wed_1")).Checked = true;
+            ((CheckBox)Field(m, "chk_auto_start_2")).Checked = true;
+            ((CheckBox)Field(m, "Chk_Sun_2")).Checked = true;
+            ((MaskedTextBox)Field(m, "Mtxt_Time_2")).Text = "21:05";
+            ((MaskedTextBox)Field(m, "Mtxt_Time_1")).Text = "25:99";
+            var refused = Run(() => Call(m, "btn_touroku_1_Click", m, EventArgs.Empty));
+            Assert.Contains("配信時間の入力が正しくありません", Assert.Single(refused));
+            Assert.Equal("0", Query("SELECT AutoStartFlg_1 FROM M_SETTING WHERE ID = '01'").Rows[0][0]);
+
+            ((MaskedTextBox)Field(m, "Mtxt_Time_1")).Text = "08:30";
+            var saved = Run(() => Call(m, "btn_touroku_1_Click", m, EventArgs.Empty));
+            Assert.Contains("登録しました", saved.Last());
+        }
+        using (var m = NewMenu())
+        {
+            Assert.True((bool)Call(m, "pFBol_Init"));
+            Assert.True(((CheckBox)Field(m, "chk_auto_start_1")).Checked);
+            Assert.True(((CheckBox)Field(m, "Chk_Wed_1")).Checked);
+            Assert.False(((CheckBox)Field(m, "Chk_Mon_1")).Checked);
+            Assert.Equal("08:30", ((MaskedTextBox)Field(m, "Mtxt_Time_1")).Text);
+            Assert.True(((CheckBox)Field(m, "chk_auto_start_2")).Checked);
+            Assert.True(((CheckBox)Field(m, "Chk_Sun_2")).Checked);
+            Assert.Equal("21:05", ((MaskedTextBox)Field(m, "Mtxt_Time_2")).Text);
+        }
     }
 }
