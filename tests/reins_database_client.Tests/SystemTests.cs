@@ -56,7 +56,7 @@ public class SystemTests
     static void Click(object form, string button) { ((Button)Field(form, button)).PerformClick(); }
 
     /// <summary>Runs act; every message box opened meanwhile is answered with its first button (OK / Yes)
-    /// and its text returned; every other form opened is handed to onForm.</summary>
+    /// and its text returned; every other dialog opened is handed to onForm.</summary>
     static List<string> Run(Action act, Action<Form> onForm = null)
     {
         var texts = new List<string>();
@@ -66,7 +66,7 @@ public class SystemTests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (!f.Visible || !seen.Add(f)) continue;
+                if (!f.Visible || !f.Modal || !seen.Add(f)) continue;
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     texts.Add((string)Field(f, "msgbox_text"));
