@@ -17,4 +17,8 @@ k.SetValue("DisplayName", "SAP Crystal Reports runtime engine for .NET Framework
 k.SetValue("DisplayVersion", "13.0.22.2668"); k.Close();'
 export MONO_IOMAP=all LANG=ja_JP.UTF-8
 cd "$(dirname "$exe")"   # the shortcut starts it in its install folder, where .\reinsDB.sdf is (menu.3.cs:398)
+# The installer puts the user's own database under AppData too (Program.cs:82 opens it; backup, restore and
+# initialise work on it, initialise copying the reinsDB.sdf beside the exe over it).
+db="${XDG_CONFIG_HOME:-$HOME/.config}/EVNENIA.JP/日報検索データベースクライアント/reinsDB.sdf"
+[ -f "$db" ] || { mkdir -p "$(dirname "$db")"; cp reinsDB.sdf "$db"; }
 exec mono "$exe" "$@"

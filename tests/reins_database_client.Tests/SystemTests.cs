@@ -258,4 +258,42 @@ public class SystemTests
             Assert.Equal("21:05", ((MaskedTextBox)Field(m, "Mtxt_Time_2")).Text);
         }
     }
+
+    /// <summary>The next start, as Application.Restart gives it: the menu shown, its Load run, its message boxes answered.</summary>
+    static List<string> NextStart()
+    {
+        Settings["NK"] = "30";
+        Settings["cti_svr_addr"] = "";
+        Settings.Save();
+        using (var m = new menu())
+            return Run(() => { m.Show(); Application.DoEvents(); });
+    }
+
+    [Fact]
+    public void BackupThenRestoreBringsBackADeletedListingAndInitialiseEmptiesIt()
+    {
+        Exec("INSERT INTO T_BUKKEN (r4_bukken_no) VALUES ('100200300')");
+        string backup = Path.Combine(Path.GetTempPath(), "system_backup_" + Guid.NewGuid().ToString("N") + ".sdf");
+        using (var m = NewMenu())
+        {
+            var texts = Run(() => Call(m, "btn_backup_Click", m, EventArgs.Empty), f => ChooseFile(f, backup));
+            Assert.Contains("バックアップが作成されました", texts[0]);
+        }
+        Exec("DELETE FROM T_BUKKEN");
+
+        // btn_restore_Click keeps the chosen file and restarts; the restart's Load copies it over the live file.
+        Settings["InnorDB_Restore"] = "ON";
+        Settings["InnorDB_Restore_FPash"] = backup;
+        Assert.Contains("内部データベースがリストアされました。", NextStart());
+        Assert.Equal("100200300", Query("SELECT r4_bukken_no FROM T_BUKKEN").Rows[0][0]);
+        Assert.Equal("OFF", Settings["InnorDB_Restore"]);
+
+        // btn_syokika_Click likewise: the shipped empty reinsDB.sdf beside the exe replaces the live file.
+        Settings["InnorDB_Syokika"] = "ON";
+        string cwd = Directory.GetCurrentDirectory();
+        Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        try { Assert.Contains("内部データベースが初期化されました。", NextStart()); }
+        finally { Directory.SetCurrentDirectory(cwd); }
+        Assert.Equal(0, Query("SELECT r4_bukken_no FROM T_BUKKEN").Rows.Count);
+    }
 }
