@@ -117,6 +117,7 @@ namespace reins_database_client
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.timer_auto_inout = new System.Windows.Forms.Timer(this.components);
             this.pan_main.SuspendLayout();
             this.pan_data_inout.SuspendLayout();
             this.pan_bkn_kanri.SuspendLayout();
@@ -1238,6 +1239,11 @@ namespace reins_database_client
             // openFileDialog1
             // 
             // 
+            // timer_auto_inout
+            // 
+            this.timer_auto_inout.Interval = 30000;
+            this.timer_auto_inout.Tick += new System.EventHandler(this.timer_auto_inout_Tick);
+            // 
             // menu
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -1302,5 +1308,7 @@ namespace reins_database_client
         }
 
         #endregion
+
+        private System.Windows.Forms.Timer timer_auto_inout;
     }
 }

@@ -177,6 +177,9 @@ namespace reins_database_client
                 (int.Parse(Properties.Settings.Default.NK) >= 0)
                )
             {
+                // 自動入出力（自動処理設定）の起動
+                timer_auto_inout.Start();
+
                 if (string.IsNullOrEmpty(Properties.Settings.Default.cti_svr_addr) == false
                     &&
                     string.IsNullOrEmpty(Properties.Settings.Default.listen_port) == false)

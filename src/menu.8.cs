@@ -13,8 +13,8 @@ namespace reins_database_client
 {
     public partial class menu : Form
     {
-        //CSVファイル出力処理
-        private bool csv_output()
+        //CSVファイル出力処理（auto_manual_flag：1＝手動（ＣＳＶ出力画面）、2＝自動）
+        internal bool csv_output(string auto_manual_flag = "2")
         {
             // All p_ fields feed write_inout_log, so they are reset to keep values from an earlier
             // run out of this run's log.
@@ -27,7 +27,7 @@ namespace reins_database_client
             //入出力区分
             p_inout_flag = "2";
             //自動・手動区分
-            p_auto_manual_flag = "2";
+            p_auto_manual_flag = auto_manual_flag;
             //入力件数
             p_in_kensu = 0;
             //出力件数

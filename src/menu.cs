@@ -137,15 +137,15 @@ namespace reins_database_client
         private System.Windows.Forms.Button btn_server_settei;
 
         private bool pKyouseiSyuryouFlag = false;
-        private DateTime p_syoribi = DateTime.Now;
-        private string p_sts = "";
-        private string p_inout_flag = "";
-        private string p_auto_manual_flag = "2";
-        private int p_in_kensu = 0;
-        private int p_out_kensu = 0;
-        private DateTime p_bf_date = DateTime.Now;
-        private string p_bf_name = "";
-        private long p_bf_size = 0L;
+        internal DateTime p_syoribi = DateTime.Now;
+        internal string p_sts = "";
+        internal string p_inout_flag = "";
+        internal string p_auto_manual_flag = "2";
+        internal int p_in_kensu = 0;
+        internal int p_out_kensu = 0;
+        internal DateTime p_bf_date = DateTime.Now;
+        internal string p_bf_name = "";
+        internal long p_bf_size = 0L;
         private string csv_out_kugiri_moji = "kanma";
         private string csv_out_kaigyo_moji = "cr_lf";
         private string csv_out_moji_code = "shiftjis";
