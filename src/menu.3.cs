@@ -674,8 +674,11 @@ namespace reins_database_client
         //--------------------
         // ＣＳＶ入力ファイル処理
         //--------------------
-        private bool in_file_syori(string file_name, bool sts)
+        private bool in_file_syori(string file_name, bool sts, string in_sel = null, string in_folder = null)
         {
+            // 自動Excel取込は Excelinout_IN_sel(2)・Excelinout_FOLDER(2) を渡す
+            if (in_sel == null) in_sel = Properties.Settings.Default.CSVinout_IN_sel;
+            if (in_folder == null) in_folder = Properties.Settings.Default.CSVinout_FOLDER;
             // A successful import is handled by CSVinout_IN_sel. "1" renames the file in place
             // with a timestamp prefix, "2" moves it into CSVinout_FOLDER with the same prefix, and
             // "3" deletes it. Any other value leaves the file where it is. A failed import is
@@ -688,7 +691,7 @@ namespace reins_database_client
                 if (sts == true)
                 {
                     // 処理後にファイルを残す
-                    if (Properties.Settings.Default.CSVinout_IN_sel == "1")
+                    if (in_sel == "1")
                     {
                         string Dir_Name = Path.GetDirectoryName(file_name);
                         string F_Name = Path.GetFileName(file_name);
@@ -703,10 +706,10 @@ namespace reins_database_client
                         File.Move(file_name, Dir_Name + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + F_Name);
 
                     }
-                    else if (Properties.Settings.Default.CSVinout_IN_sel == "2")
+                    else if (in_sel == "2")
                     {
                         // 処理後に指定フォルダにファイルを移動する
-                        string Dir_Name = Path.GetDirectoryName(Properties.Settings.Default.CSVinout_FOLDER + "\\");
+                        string Dir_Name = Path.GetDirectoryName(in_folder + "\\");
                         // The "\\" appended above makes GetDirectoryName return the whole
                         // configured folder. "D:\done" + "\" gives "D:\done", where "D:\done"
                         // alone would give "D:\".
@@ -715,7 +718,7 @@ namespace reins_database_client
                         File.Move(file_name, Dir_Name + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + F_Name);
 
                     }
-                    else if (Properties.Settings.Default.CSVinout_IN_sel == "3")
+                    else if (in_sel == "3")
                     {
                         // 取込後にファイルを削除する
                         File.Delete(file_name);
