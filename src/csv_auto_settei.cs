@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace reins_database_client
 {
     /// <summary>
-    /// 自動入出力設定。M_SONOTA_CD（12000／300）の CSVinout_*・CSVout_FLAG 行を編集する（起動時に
+    /// 自動処理設定（自動入出力）。M_SONOTA_CD（12000／300）の CSVinout_*・CSVout_FLAG 行を編集する（起動時に
     /// set_data が設定へ読み込む）。自動入力がオンのとき、メニューのタイマー（timer_auto_inout）が
     /// 入力フォルダのＣＳＶファイルを取り込み、取込後のファイルを IN_sel（1：名前を変えて残す、
     /// 2：指定フォルダへ移動、3：削除）のとおり扱い、出力がオンなら出力先ファイルへＣＳＶ出力する。
