@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,7 +25,8 @@ public class CsvTests : IDisposable
     {
         Directory.CreateDirectory(dir);
         db = Path.Combine(dir, "reinsDB.sdf");
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "reinsDB.sdf"), db);
+        string sql = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/reinsDB.sql"));
+        Process.Start(new ProcessStartInfo("sqlite3", "\"" + db + "\" \".read '" + sql + "'\"") { UseShellExecute = false }).WaitForExit();
         Setting("App_Data", "Data Source=" + db);
         var h = owner.Handle;
     }
