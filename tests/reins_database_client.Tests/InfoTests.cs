@@ -14,10 +14,6 @@ using System.Windows.Forms;
 using reins_database_client;
 using Xunit;
 
-// The program keeps its database in one setting (Settings.Default.App_Data) that every test points at its own copy:
-// test classes must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // 物件情報・顧客登録・物確メール・メール設定
 public class InfoTests : IDisposable
 {
