@@ -167,6 +167,8 @@ namespace reins_database_client
 
             if (set_data() == false) { Cursor.Current = Cursors.Default; return; }
 
+            temp_data_del_setting.temp_data_del();
+
             if (sonota_code_table_backup() == false) { Cursor.Current = Cursors.Default; return; }
 
             textBoxIp.Text = Properties.Settings.Default.cti_svr_addr;
@@ -177,6 +179,9 @@ namespace reins_database_client
                 (int.Parse(Properties.Settings.Default.NK) >= 0)
                )
             {
+                // 自動入出力（自動処理設定）の起動
+                timer_auto_inout.Start();
+
                 if (string.IsNullOrEmpty(Properties.Settings.Default.cti_svr_addr) == false
                     &&
                     string.IsNullOrEmpty(Properties.Settings.Default.listen_port) == false)

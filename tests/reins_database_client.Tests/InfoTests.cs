@@ -17,12 +17,12 @@ using Xunit;
 // 物件情報・顧客登録・物確メール・メール設定
 public class InfoTests : IDisposable
 {
-    // 各テストは新しいデータベースの複製で動く
+    // 各テストは src/reinsDB.sql から作った新しいデータベースで動く
     public InfoTests()
     {
-        string src = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/bin/Debug/net48/reinsDB.sdf");
+        string sql = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/reinsDB.sql"));
         string db = Path.Combine(Path.GetTempPath(), "info-" + Guid.NewGuid().ToString("N") + ".sdf");
-        File.Copy(src, db);
+        Process.Start(new ProcessStartInfo("sqlite3", "\"" + db + "\" \".read '" + sql + "'\"") { UseShellExecute = false }).WaitForExit();
         var st = typeof(menu).Assembly.GetType("reins_database_client.Properties.Settings");
         st.GetProperty("App_Data").SetValue(st.GetProperty("Default").GetValue(null), "Data Source=" + db);
         dbPath = db;
