@@ -35,6 +35,16 @@ namespace reins_database_client.FileManagerServiceReference
 
         [OperationContract]
         DataTable get_File_Ichiran(string dir, string mode);
+
+        // CtiServerDB：サーバーのデータベースでSQLを実行する
+        [OperationContract]
+        DataTable exec_query(string sql);
+
+        [OperationContract]
+        int exec_nonquery(string sql);
+
+        [OperationContract]
+        int exec_scalar(string sql);
     }
 
     public interface IFileManagerServiceLibraryChannel : IFileManagerServiceLibrary, IClientChannel
