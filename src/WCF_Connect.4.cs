@@ -261,7 +261,7 @@ namespace reins_database_client
                             // Rebuilds the server-side relative path from a local path so it can
                             // be matched against the server list. Example:
                             // "...\日報検索データベースクライアント\a\b.txt" gives "\日報検索データベース\a\b.txt".
-                            string serverpath = "\\日報検索データベース" + clientpath.Substring(clientpath.IndexOf("日報検索データベースクライアント")).Replace("日報検索データベースクライアント", "");
+                            string serverpath = Path.DirectorySeparatorChar + "日報検索データベース" + clientpath.Substring(clientpath.IndexOf("日報検索データベースクライアント")).Replace("日報検索データベースクライアント", "");
                             // A substring LIKE match, so a local file is kept if any server path
                             // contains this path. The wildcard and quote characters are escaped
                             // first so file names cannot change the pattern or break the filter
@@ -340,37 +340,41 @@ namespace reins_database_client
                 CopyData_KokyakuKibouList_from_BackupDB_to_CurrentDB(fileName);
                 CopyData_SendMail_from_BackupDB_to_CurrentDB(fileName);
 
-                // The address and port are captured before set_data and written back afterwards,
-                // so that they survive any settings change set_data may make.
-                fileserver = Properties.Settings.Default.cti_svr_addr;
-                serverport = Properties.Settings.Default.listen_port;
+                // menu と画面への処理はUIスレッドで行う
+                this.Invoke(new Action(() =>
+                {
+                    // The address and port are captured before set_data and written back afterwards,
+                    // so that they survive any settings change set_data may make.
+                    fileserver = Properties.Settings.Default.cti_svr_addr;
+                    serverport = Properties.Settings.Default.listen_port;
 
-                if (!((menu)Owner).set_data())
-                {
-                    MessageBox.Show("サーバーからのデータコピー処理に失敗しました。", "エラー",
-                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
+                    if (!((menu)Owner).set_data())
+                    {
+                        MessageBox.Show("サーバーからのデータコピー処理に失敗しました。", "エラー",
+                            MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
 
-                Properties.Settings.Default.cti_svr_addr = fileserver;
-                Properties.Settings.Default.listen_port = serverport;
-                Properties.Settings.Default.Save();
+                    Properties.Settings.Default.cti_svr_addr = fileserver;
+                    Properties.Settings.Default.listen_port = serverport;
+                    Properties.Settings.Default.Save();
 
-                // クライアントPCに保存されているクライアントファイル転送用ポート番号、サーバIPアドレスをローカルのデーターベースに保存しておく
-                if (!Hozon_to_DB("32", "listen_port", Properties.Settings.Default.listen_port, ""))
-                {
-                    MessageBox.Show(this, "設定の登録に失敗しました。",
-                        "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else if (!Hozon_to_DB("34", "cti_svr_addr", Properties.Settings.Default.cti_svr_addr, ""))
-                {
-                    MessageBox.Show(this, "設定の登録に失敗しました。",
-                        "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                else
-                {
-                    ((menu)Owner).textBoxIp.Text = Properties.Settings.Default.cti_svr_addr;
-                    ((menu)Owner).textBoxPortNo.Text = Properties.Settings.Default.listen_port;
-                }
+                    // クライアントPCに保存されているクライアントファイル転送用ポート番号、サーバIPアドレスをローカルのデーターベースに保存しておく
+                    if (!Hozon_to_DB("32", "listen_port", Properties.Settings.Default.listen_port, ""))
+                    {
+                        MessageBox.Show(this, "設定の登録に失敗しました。",
+                            "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else if (!Hozon_to_DB("34", "cti_svr_addr", Properties.Settings.Default.cti_svr_addr, ""))
+                    {
+                        MessageBox.Show(this, "設定の登録に失敗しました。",
+                            "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    else
+                    {
+                        ((menu)Owner).textBoxIp.Text = Properties.Settings.Default.cti_svr_addr;
+                        ((menu)Owner).textBoxPortNo.Text = Properties.Settings.Default.listen_port;
+                    }
+                }));
 
                 Cursor.Current = Cursors.Default;
 
@@ -585,6 +589,7 @@ namespace reins_database_client
             // Creates each folder from the client root down, one segment at a time. This assumes
             // the path contains the client root followed by a backslash; otherwise idx is -1 and
             // Substring throws.
+            destDirName = destDirName.Replace('/', '\\');   // '/' で返すOS（Mono）でも '\' にそろえる
             int idx = destDirName.IndexOf("日報検索データベースクライアント\\");
             // idx - 1 also drops the separator before the root name; the loop puts it back as the
             // leading "\".
@@ -608,7 +613,7 @@ namespace reins_database_client
         {
             // The trailing backslash is appended so that a sibling folder whose name starts with
             // the root name does not count as inside it.
-            string root = Path.GetFullPath(basePath).TrimEnd('\\') + "\\";
+            string root = Path.GetFullPath(basePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 

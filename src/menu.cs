@@ -436,7 +436,8 @@ namespace reins_database_client
                     // the socket under a blocking Read. That case ends the loop silently and does
                     // not queue StopSock again. Under another UI language the text will not match
                     // and the error is shown.
-                    if (ex.Message.IndexOf("WSACancelBlockingCall") >= 0 && ex.Message.IndexOf("呼び出しに割り込まれました") >= 0)
+                    if (ex.Message.IndexOf("WSACancelBlockingCall") >= 0 && ex.Message.IndexOf("呼び出しに割り込まれました") >= 0
+                        || ex.InnerException is ThreadAbortException)   // Mono: 読込中の Abort は IOException に包まれる
                     {
                     }
                     else
