@@ -4,10 +4,15 @@
 # (the .NET Framework 4.5+ release number and the report runtime's uninstall entry), then runs
 # it under Mono. MONO_IOMAP lets the program's backslash paths stand; LANG gives the Japanese
 # culture its dates are written and read in.
+# Before the program it starts the server stand-in (stubs/SmartConnectServer) on this machine, serving
+# $SMART_CONNECT_DIR (default $HOME/SmartConnectServer) as the server's Documents, with its text link on
+# port $SMART_CONNECT_PORT (default 56778); set 127.0.0.1 and that port in the program's server settings.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 exe="$here/src/bin/Debug/net48/reins_database_client.exe"
+srv="$here/stubs/SmartConnectServer/bin/Debug/net48/SmartConnectServer.exe"
 [ -f "$exe" ] || dotnet build "$here/src"
+[ -f "$srv" ] || dotnet build "$here/stubs/SmartConnectServer"
 csharp -e '
 var lm = Microsoft.Win32.Registry.LocalMachine;
 var k = lm.CreateSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full");
@@ -16,4 +21,7 @@ k = lm.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{77CC6
 k.SetValue("DisplayName", "SAP Crystal Reports runtime engine for .NET Framework (64-bit)");
 k.SetValue("DisplayVersion", "13.0.22.2668"); k.Close();'
 export MONO_IOMAP=all LANG=ja_JP.UTF-8
-exec mono "$exe" "$@"
+mono "$srv" "${SMART_CONNECT_DIR:-$HOME/SmartConnectServer}" "${SMART_CONNECT_PORT:-56778}" &
+srv_pid=$!
+trap 'kill $srv_pid' EXIT
+mono "$exe" "$@"
