@@ -295,6 +295,8 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
                 try { new TcpClient("127.0.0.1", int.Parse(Port)).Close(); break; }
                 catch (SocketException) { if (i > 150) throw; Thread.Sleep(200); }
             }
+            // Mono's settings provider turns every setting not yet read into "" on Save(): read them all first.
+            foreach (SettingsProperty p in Settings.Properties) { object v = Settings[p.Name]; }
             LocalDb = Path.Combine(Dir, "local.sdf");
             File.Copy(Path.Combine(root, "src/bin/Debug/net48/reinsDB.sdf"), LocalDb);
             Settings["App_Data"] = "Data Source=" + LocalDb;
