@@ -129,8 +129,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
             Call(m, "butCls_Click", null, EventArgs.Empty);
             Assert.Equal("", m.textBoxRead.Text + m.textBoxWrite.Text);
             m.butStop_Click(null, EventArgs.Empty);
-            Thread.Sleep(300);
-            Application.DoEvents();
+            for (int i = 0; i < 25; i++) { Application.DoEvents(); Thread.Sleep(20); }
             Assert.True(m.butStart.Enabled);
             Assert.Empty(d.Seen);
             Call(m, "butClsLog_Click", null, EventArgs.Empty);
