@@ -228,7 +228,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
     sealed class Dialogs : IDisposable
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-        readonly HashSet<Form> done = new HashSet<Form>();
+        readonly List<Form> done = new List<Form>();   // by reference: Mono's forms can compare equal
         public readonly List<string> Seen = new List<string>();
 
         public Dialogs(params string[] passwords)
@@ -238,7 +238,8 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (!f.Modal || !f.Visible || f is WCF_Connect || !done.Add(f)) continue;
+                    if (!f.Modal || !f.Visible || f is WCF_Connect || done.Any(x => ReferenceEquals(x, f))) continue;
+                    done.Add(f);
                     if (f is InputPasswd p)
                     {
                         Seen.Add("InputPasswd");
@@ -275,7 +276,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "smartconnect-" + Guid.NewGuid().ToString("N"));
         public readonly string Docs, ServerDb, LocalDb, Port;
         readonly Process server;
-        readonly object appData = Settings["App_Data"];
+        readonly Dictionary<string, object> saved = new Dictionary<string, object>();
 
         public SmartConnect()
         {
@@ -294,13 +295,13 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
                 try { new TcpClient("127.0.0.1", int.Parse(Port)).Close(); break; }
                 catch (SocketException) { if (i > 150) throw; Thread.Sleep(200); }
             }
-            // Mono's settings provider turns every setting not yet read into "" on Save(): read them all first.
-            foreach (SettingsProperty p in Settings.Properties) { object v = Settings[p.Name]; }
+            foreach (SettingsProperty p in Settings.Properties) saved[p.Name] = Settings[p.Name];
             LocalDb = Path.Combine(Dir, "local.sdf");
             File.Copy(Path.Combine(root, "src/bin/Debug/net48/reinsDB.sdf"), LocalDb);
             Settings["App_Data"] = "Data Source=" + LocalDb;
             Settings["cti_svr_addr"] = "127.0.0.1";
             Settings["listen_port"] = Port;
+            Settings["NK"] = Settings.Properties["NK"].DefaultValue;   // a fresh install's trial count, whatever tests ran before
         }
 
         /// <summary>The server's access restriction: on with one row for every machine and this password, or off.</summary>
@@ -315,7 +316,8 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
         {
             server.Kill();
             server.WaitForExit();
-            Settings["App_Data"] = appData;
+            foreach (var v in saved) Settings[v.Key] = v.Value;   // as the other tests expect them
+            Settings.Save();
             Directory.Delete(Dir, true);
         }
     }
