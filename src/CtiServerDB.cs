@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.ServiceModel;
+using System.Threading;
 
 namespace reins_database_client
 {
@@ -27,7 +28,7 @@ namespace reins_database_client
 
                 proxy = ChannelFactory<FileManagerServiceReference.IFileManagerServiceLibraryChannel>.CreateChannel(binding, ea);
                 // 接続確認（HTTPはOpenだけではサーバーに届かない）
-                proxy.GetItem();
+                call(() => proxy.GetItem());
             }
             catch
             {
@@ -36,21 +37,39 @@ namespace reins_database_client
             }
         }
 
-        /// <summary>SELECT の結果（列の型はサーバーのまま。rowver は byte[]）</summary>
+        /// <summary>SELECT の結果（列の型はサーバーのまま。rowver も変えずに返す）</summary>
         public DataTable query(string sql)
         {
-            return proxy.exec_query(sql);
+            return call(() => proxy.exec_query(sql));
         }
 
         public int exec_nonquery(string sql)
         {
-            return proxy.exec_nonquery(sql);
+            return call(() => proxy.exec_nonquery(sql));
         }
 
         /// <summary>COUNT(*) などの1値</summary>
         public int exec_scalar(string sql)
         {
-            return proxy.exec_scalar(sql);
+            return call(() => proxy.exec_scalar(sql));
+        }
+
+        /// <summary>
+        /// 画面のスレッドから呼ばれても応答を待てるように、呼び出しの間は SynchronizationContext を外す
+        /// （Mono の WCF は、画面のスレッドの SynchronizationContext に応答を渡そうとして止まることがある）。
+        /// </summary>
+        private static T call<T>(Func<T> f)
+        {
+            SynchronizationContext ctx = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return f();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(ctx);
+            }
         }
 
         public void close()

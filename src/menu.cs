@@ -434,10 +434,10 @@ namespace reins_database_client
                 {
                     // This matches the localized Windows message raised when CloseClient closes
                     // the socket under a blocking Read. That case ends the loop silently and does
-                    // not queue StopSock again. Under another UI language the text will not match
-                    // and the error is shown.
+                    // not queue StopSock again.
                     if (ex.Message.IndexOf("WSACancelBlockingCall") >= 0 && ex.Message.IndexOf("呼び出しに割り込まれました") >= 0
-                        || ex.InnerException is ThreadAbortException)   // Mono: 読込中の Abort は IOException に包まれる
+                        || ex.InnerException is ThreadAbortException    // Mono: 読込中の Abort は IOException に包まれる
+                        || ex.InnerException is SocketException se && se.SocketErrorCode == SocketError.Interrupted)   // 同じ割り込み（WSAEINTR）を番号で
                     {
                     }
                     else

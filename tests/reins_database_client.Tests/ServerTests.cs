@@ -228,7 +228,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
     sealed class Dialogs : IDisposable
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-        readonly List<Form> done = new List<Form>();   // by reference: Mono's forms can compare equal
+        readonly HashSet<Form> done = new HashSet<Form>();
         public readonly List<string> Seen = new List<string>();
 
         public Dialogs(params string[] passwords)
@@ -238,8 +238,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (!f.Modal || !f.Visible || f is WCF_Connect || done.Any(x => ReferenceEquals(x, f))) continue;
-                    done.Add(f);
+                    if (!f.Modal || !f.Visible || f is WCF_Connect || !done.Add(f)) continue;
                     if (f is InputPasswd p)
                     {
                         Seen.Add("InputPasswd");
