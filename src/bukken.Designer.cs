@@ -280,7 +280,7 @@ namespace reins_database_client
                     ,r90_tatemono_menseki_1
                     ,r92_tatemono_menseki_1F
                     ,r93_tatemono_menseki_2F
-                    ,r93_tatemono_menseki_2F
+                    ,r94_tatemono_menseki_3F
                     ,r152_setsumen
                     ,r154_hukuin
                     ,r159_hukuin
@@ -560,7 +560,7 @@ namespace reins_database_client
                                    + "もう一度、「最新の情報に更新」を行ってから、入力し直してください。", "確認"
                                    , MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-                        return true;
+                        return false;
                     }
 
                     if (!pFBol_UpdateDB_for_server()) return false;

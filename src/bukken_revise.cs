@@ -621,7 +621,7 @@ namespace reins_database_client
                                             r23_tsubo_tanka,r24_m2_tanka,r26_seiyaku_chinryou,r34_hosyoukin2,r34_hosyoukin3,r35_kenrikin2,r35_kenrikin3,r39_shikikin2,r39_shikikin3,
                                            r37_reikin2,r37_reikin3,r41_sougaku,r42_getsusu,r45_sougaku,r46_getsusu,r68_tochi_menseki,r70_shiyou_bubun_menseki,
                                            r80_senyu_menseki,r81_balcony_menseki,r72_shidou_menseki,r79_sentback_menseki,r90_tatemono_menseki_1,r92_tatemono_menseki_1F,r93_tatemono_menseki_2F,
-                                           r93_tatemono_menseki_2F,r152_setsumen,r154_hukuin,r159_hukuin,r82_senyou_niwa_menseki,r83_tochi_kyouyu_mochibun_menseki1,
+                                           r94_tatemono_menseki_3F,r152_setsumen,r154_hukuin,r159_hukuin,r82_senyou_niwa_menseki,r83_tochi_kyouyu_mochibun_menseki1,
                                             r83_tochi_kyouyu_mochibun_menseki2,r83_tochi_kyouyu_mochibun_menseki3,r97_menseki,r99_menseki,r131_1_3,r132_2_3,r133_3_3,r134_4_3,
                                             r209_eki_yori_kuruma,r219_eki_yori_kuruma,r278_bihin,r292_kingaku,
                                             r270_shikikin2,r271_reikin2,r283_kanrihi2,r284_syohizei,r285_kyouekihi2,r286_syohizei,

@@ -368,52 +368,34 @@ namespace reins_database_client
         {
             bool rtn = false;
 
-            // トランザクション
-            SqlCeConnection conn = new SqlCeConnection(ConnStr_Class.get_conn_string());
-            // As in the count query, Open and BeginTransaction are outside the try, so their
-            // failures go to the caller's catch without a rollback.
-            conn.Open();
-            SqlCeTransaction trans = conn.BeginTransaction();
-            SqlCeCommand cmd = conn.CreateCommand();
-            cmd.Transaction = trans;
             try
             {
                 // SQL文構築
                 string strSQL = null;
                 //DELETE文
                 strSQL = "DELETE FROM T_BUKKEN\r\n";
-                strSQL = strSQL + "WHERE r4_bukken_no = @r4_bukken_no\r\n";
+                // As in the server count query, the number is inlined through sql_atai mode 1. A
+                // blank number becomes null, so the DELETE matches nothing.
+                strSQL = strSQL + "WHERE r4_bukken_no = " + sql_atai(r4_bukken_no.Text, 1) + "\r\n";
                 // Uses the same filter as the count queries, so exactly the counted rows are
-                // deleted. Zero matching rows still commits and reports success.
+                // deleted. Zero matching rows still reports success.
                 strSQL += " AND  (data_flag IS NULL OR data_flag <> '1') AND kubun = '1'\r\n";
 
-                // DBコントロール作成
-                cmd.CommandText = strSQL;
-                // A blank number binds DBNull, so the DELETE matches nothing.
-                cmd.Parameters.AddWithValue("@r4_bukken_no", string.IsNullOrWhiteSpace(r4_bukken_no.Text) ? (object)DBNull.Value : r4_bukken_no.Text);
-                // DBにデータ登録
-                cmd.ExecuteNonQuery();
+                var client = new CtiServerDB();
+                // Without a proxy nothing is deleted and false is returned, so the caller stops
+                // before the local delete.
+                if (client.proxy != null)
+                {
+                    // サーバーのデータを削除
+                    client.exec_nonquery(strSQL);
 
-                //登録終了
-                trans.Commit();
-                // True only after Commit returns. A rollback leaves the return value false, so the
-                // caller stops.
-                rtn = true;
+                    client.close();
+                    rtn = true;
+                }
             }
             catch (Exception ex)
             {
-                //エラー、ロールバック
-                trans.Rollback();
                 System.Windows.Forms.MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                if (conn != null)
-                {
-                    //通信終了
-                    conn.Close();
-                    conn.Dispose();
-                }
             }
             return rtn;
 
