@@ -298,7 +298,7 @@ gazou_path_10
                 // result. Stored text that does not parse is left off the form.
                 if (DateTime.TryParse(topDataSet.Tables[0].Rows[0]["r5_touroku_nengetsu"].ToString(), out dt_kotei1))
                 {
-                    r5_touroku_nengetsu1.Text = topDataSet.Tables[0].Rows[0]["r5_touroku_nengetsu"].ToString();
+                    r5_touroku_nengetsu1.Value = dt_kotei1;
                     r5_touroku_nengetsu2.Checked = true;
                 }
                 else
@@ -306,10 +306,9 @@ gazou_path_10
                     r5_touroku_nengetsu1.Text = "";
                     r5_touroku_nengetsu2.Checked = false;
                 }
-                r6_seiyaku_nengetsu1.Text = topDataSet.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString();
                 if (DateTime.TryParse(topDataSet.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString(), out dt_kotei1))
                 {
-                    r6_seiyaku_nengetsu1.Text = topDataSet.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString();
+                    r6_seiyaku_nengetsu1.Value = dt_kotei1;
                     r6_seiyaku_nengetsu2.Checked = true;
                 }
                 else
@@ -317,10 +316,9 @@ gazou_path_10
                     r6_seiyaku_nengetsu1.Text = "";
                     r6_seiyaku_nengetsu2.Checked = false;
                 }
-                r7_koushin_nengetsu1.Text = topDataSet.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString();
                 if (DateTime.TryParse(topDataSet.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString(), out dt_kotei1))
                 {
-                    r7_koushin_nengetsu1.Text = topDataSet.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString();
+                    r7_koushin_nengetsu1.Value = dt_kotei1;
                     r7_koushin_nengetsu2.Checked = true;
                 }
                 else
