@@ -21,6 +21,10 @@ namespace reins_database_client
         /// </summary>
         private bool save_picture_for_server()
         {
+            // Mono's WCF client can wait for ever for a reply while the UI thread's
+            // SynchronizationContext is current, so it is taken off for these calls.
+            System.Threading.SynchronizationContext sc = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 //図面・画像登録
@@ -493,6 +497,10 @@ namespace reins_database_client
                 System.Windows.Forms.MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(sc);
+            }
         }
 
         /// <summary>
@@ -634,6 +642,10 @@ namespace reins_database_client
         /// </summary>
         private bool delete_picture_for_server()
         {
+            // Mono's WCF client can wait for ever for a reply while the UI thread's
+            // SynchronizationContext is current, so it is taken off for these calls.
+            System.Threading.SynchronizationContext sc = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 // The endpoint and binding settings match save_picture_for_server, so both talk to
@@ -766,6 +778,10 @@ namespace reins_database_client
                 System.Windows.Forms.MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
 
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(sc);
             }
 
         }
