@@ -3761,7 +3761,7 @@ namespace reins_database_client
             // l173_tochi_kenri
             // 
             this.l173_tochi_kenri.AutoSize = true;
-            this.l173_tochi_kenri.Location = new System.Drawing.Point(228, 22);
+            this.l173_tochi_kenri.Location = new System.Drawing.Point(10, 22);
             this.l173_tochi_kenri.Name = "l173_tochi_kenri";
             this.l173_tochi_kenri.Size = new System.Drawing.Size(52, 12);
             this.l173_tochi_kenri.TabIndex = 286;
@@ -3776,7 +3776,7 @@ namespace reins_database_client
             "借地権",
             "定期借地権",
             "底地権"});
-            this.r173_tochi_kenri.Location = new System.Drawing.Point(282, 18);
+            this.r173_tochi_kenri.Location = new System.Drawing.Point(82, 18);
             this.r173_tochi_kenri.Name = "r173_tochi_kenri";
             this.r173_tochi_kenri.Size = new System.Drawing.Size(140, 20);
             this.r173_tochi_kenri.TabIndex = 287;
