@@ -8222,7 +8222,7 @@ namespace reins_database_client
             this.lbl_message.Name = "lbl_message";
             this.lbl_message.Size = new System.Drawing.Size(500, 12);
             this.lbl_message.TabIndex = 725;
-            this.lbl_message.Text = "他のユーザーによって先に更新された可能性があります。「同期」でサーバーの最新の情報に更新してください。";
+            this.lbl_message.Text = "他のユーザーによって更新された可能性があります。「同期」を行ってください。";
             this.lbl_message.Visible = false;
             this.btn_douki.Visible = false;
             // 
