@@ -11,6 +11,15 @@ namespace reins_database_client
     /// </summary>
     public class CtiServerDB
     {
+        /// <summary>Mono の WCF は画面のスレッドの同期コンテキストがあると応答を待ち続けることがあるため、呼出し中は外す。</summary>
+        static T without_ui_context<T>(Func<T> call)
+        {
+            var sc = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try { return call(); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(sc); }
+        }
+
         public FileManagerServiceReference.IFileManagerServiceLibraryChannel proxy;
 
         public CtiServerDB()
@@ -27,7 +36,7 @@ namespace reins_database_client
 
                 proxy = ChannelFactory<FileManagerServiceReference.IFileManagerServiceLibraryChannel>.CreateChannel(binding, ea);
                 // 接続確認（HTTPはOpenだけではサーバーに届かない）
-                proxy.GetItem();
+                without_ui_context(() => proxy.GetItem());
             }
             catch
             {
@@ -39,25 +48,25 @@ namespace reins_database_client
         /// <summary>SELECT の結果（列の型はサーバーのまま。rowver は byte[]）</summary>
         public DataTable query(string sql)
         {
-            return proxy.exec_query(sql);
+            return without_ui_context(() => proxy.exec_query(sql));
         }
 
         public int exec_nonquery(string sql)
         {
-            return proxy.exec_nonquery(sql);
+            return without_ui_context(() => proxy.exec_nonquery(sql));
         }
 
         /// <summary>COUNT(*) などの1値</summary>
         public int exec_scalar(string sql)
         {
-            return proxy.exec_scalar(sql);
+            return without_ui_context(() => proxy.exec_scalar(sql));
         }
 
         public void close()
         {
             if (proxy != null)
             {
-                proxy.Close();
+                without_ui_context(() => { proxy.Close(); return 0; });
                 proxy = null;
             }
         }
