@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.ServiceModel;
+using System.Threading;
 
 namespace reins_database_client
 {
@@ -11,15 +12,6 @@ namespace reins_database_client
     /// </summary>
     public class CtiServerDB
     {
-        /// <summary>Mono の WCF は画面のスレッドの同期コンテキストがあると応答を待ち続けることがあるため、呼出し中は外す。</summary>
-        static T without_ui_context<T>(Func<T> call)
-        {
-            var sc = System.Threading.SynchronizationContext.Current;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
-            try { return call(); }
-            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(sc); }
-        }
-
         public FileManagerServiceReference.IFileManagerServiceLibraryChannel proxy;
 
         public CtiServerDB()
@@ -36,7 +28,7 @@ namespace reins_database_client
 
                 proxy = ChannelFactory<FileManagerServiceReference.IFileManagerServiceLibraryChannel>.CreateChannel(binding, ea);
                 // 接続確認（HTTPはOpenだけではサーバーに届かない）
-                without_ui_context(() => proxy.GetItem());
+                call(() => proxy.GetItem());
             }
             catch
             {
@@ -45,28 +37,46 @@ namespace reins_database_client
             }
         }
 
-        /// <summary>SELECT の結果（列の型はサーバーのまま。rowver は byte[]）</summary>
+        /// <summary>SELECT の結果（列の型はサーバーのまま。rowver も変えずに返す）</summary>
         public DataTable query(string sql)
         {
-            return without_ui_context(() => proxy.exec_query(sql));
+            return call(() => proxy.exec_query(sql));
         }
 
         public int exec_nonquery(string sql)
         {
-            return without_ui_context(() => proxy.exec_nonquery(sql));
+            return call(() => proxy.exec_nonquery(sql));
         }
 
         /// <summary>COUNT(*) などの1値</summary>
         public int exec_scalar(string sql)
         {
-            return without_ui_context(() => proxy.exec_scalar(sql));
+            return call(() => proxy.exec_scalar(sql));
+        }
+
+        /// <summary>
+        /// 画面のスレッドから呼ばれても応答を待てるように、呼び出しの間は SynchronizationContext を外す
+        /// （Mono の WCF は、画面のスレッドの SynchronizationContext に応答を渡そうとして止まることがある）。
+        /// </summary>
+        private static T call<T>(Func<T> f)
+        {
+            SynchronizationContext ctx = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return f();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(ctx);
+            }
         }
 
         public void close()
         {
             if (proxy != null)
             {
-                without_ui_context(() => { proxy.Close(); return 0; });
+                proxy.Close();
                 proxy = null;
             }
         }
