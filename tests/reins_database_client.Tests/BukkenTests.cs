@@ -268,10 +268,11 @@ public class BukkenTests : IClassFixture<ServerTests.SmartConnect>, IDisposable
         }
     }
 
-    /// <summary>Answers every message box with its first button (OK) and keeps "caption:message".</summary>
+    /// <summary>Answers each message box once with OK and keeps "caption:message".</summary>
     sealed class Answers : IDisposable
     {
         readonly Timer timer = new Timer { Interval = 50 };
+        readonly List<Form> done = new List<Form>();   // each box answered once, by reference
         public readonly List<string> Seen = new List<string>();
 
         public Answers()
@@ -280,6 +281,8 @@ public class BukkenTests : IClassFixture<ServerTests.SmartConnect>, IDisposable
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToArray())
                 {
+                    if (done.Any(x => ReferenceEquals(x, box))) continue;
+                    done.Add(box);
                     var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     Seen.Add(box.Text + ":" + text?.GetValue(box));
                     box.DialogResult = DialogResult.OK;
