@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
-using System.Data;
 using System.Data.SqlServerCe;
 using System.Diagnostics;
 using System.Drawing;
@@ -17,9 +15,6 @@ using Xunit;
 public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposable
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
-    static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(menu).Assembly
-        .GetType("reins_database_client.Properties.Settings").GetProperty("Default").GetValue(null);
 
     static readonly string AppData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\EVNENIA.JP\日報検索データベースクライアント\";
     static readonly string Docs = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\日報検索データベースクライアント\";
@@ -241,8 +236,6 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
     static void Press(Form f, string button) => Field<Button>(f, button).PerformClick();
 
     static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-    static void Call(object o, string handler) => o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { o, EventArgs.Empty });
 
     /// <summary>クリックされたときと同じく Click イベントを起こす（PictureBox にも）。</summary>
     static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
