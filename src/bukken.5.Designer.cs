@@ -178,7 +178,7 @@ namespace reins_database_client
         private System.Windows.Forms.TextBox r217_eki_name;
         private System.Windows.Forms.TextBox r222_basu_rosen_name;
         private System.Windows.Forms.TextBox r223_basutei_name;
-        private System.Windows.Forms.TextBox r243_setsubi_jyouken;
+        internal System.Windows.Forms.TextBox r243_setsubi_jyouken;
         private System.Windows.Forms.TextBox r244_setsubi_free_space;
         private System.Windows.Forms.TextBox r245_jyouken_free_space;
         private System.Windows.Forms.TextBox r248_syuhen_kankyou_1;
@@ -216,8 +216,8 @@ namespace reins_database_client
         private System.Windows.Forms.ComboBox Cmb_BukkenKind;
         private System.Windows.Forms.ComboBox Cmb_BukkenSyumoku;
         private System.Windows.Forms.ComboBox Cmb_DataKind;
-        private System.Windows.Forms.ComboBox r1_data_syurui;
-        private System.Windows.Forms.ComboBox r2_bukken_syubetsu;
+        internal System.Windows.Forms.ComboBox r1_data_syurui;
+        internal System.Windows.Forms.ComboBox r2_bukken_syubetsu;
         private System.Windows.Forms.ComboBox r3_bukken_syumoku;
         private System.Windows.Forms.ComboBox r40_syokyaku;
         private System.Windows.Forms.ComboBox r65_chisei;
