@@ -56,26 +56,26 @@ namespace reins_database_client
                 bukken_koumoku.Add(new[] { "交通", renketsu(b["r206_kotsu_ensen_name"], b["r207_eki_name"].ToString() == "" ? "" : b["r207_eki_name"] + "駅", b["r208_eki_yori_toho"]) });
                 if (b["r1_data_syurui"].ToString() == "賃貸物件")
                 {
-                    bukken_koumoku.Add(new[] { "賃料", b["r21_chinryou"].ToString() });
+                    bukken_koumoku.Add(new[] { "賃料", renketsu(b["r21_chinryou"]) });
                 }
                 else
                 {
-                    bukken_koumoku.Add(new[] { "価格", b["r8_kakaku"].ToString() });
+                    bukken_koumoku.Add(new[] { "価格", renketsu(b["r8_kakaku"]) });
                 }
-                bukken_koumoku.Add(new[] { "土地面積", b["r68_tochi_menseki"].ToString() });
-                bukken_koumoku.Add(new[] { "建物面積", b["r90_tatemono_menseki_1"].ToString() });
-                bukken_koumoku.Add(new[] { "専有面積", b["r80_senyu_menseki"].ToString() });
-                bukken_koumoku.Add(new[] { "間取", b["r128_madori_1_madori"].ToString() });
-                bukken_koumoku.Add(new[] { "建物構造", b["r102_tatemono_kouzou"].ToString() });
-                bukken_koumoku.Add(new[] { "築年月", b["r119_chiku_nengetsu"].ToString() });
-                bukken_koumoku.Add(new[] { "所在階", b["r114_syozai_kai"].ToString() });
-                bukken_koumoku.Add(new[] { "用途地域", b["r184_youtochiiki_1"].ToString() });
+                bukken_koumoku.Add(new[] { "土地面積", renketsu(b["r68_tochi_menseki"]) });
+                bukken_koumoku.Add(new[] { "建物面積", renketsu(b["r90_tatemono_menseki_1"]) });
+                bukken_koumoku.Add(new[] { "専有面積", renketsu(b["r80_senyu_menseki"]) });
+                bukken_koumoku.Add(new[] { "間取", renketsu(b["r128_madori_1_madori"]) });
+                bukken_koumoku.Add(new[] { "建物構造", renketsu(b["r102_tatemono_kouzou"]) });
+                bukken_koumoku.Add(new[] { "築年月", renketsu(b["r119_chiku_nengetsu"]) });
+                bukken_koumoku.Add(new[] { "所在階", renketsu(b["r114_syozai_kai"]) });
+                bukken_koumoku.Add(new[] { "用途地域", renketsu(b["r184_youtochiiki_1"]) });
                 bukken_koumoku.Add(new[] { "建ぺい率／容積率", renketsu(b["r191_kenpei_ritsu"], b["r192_youseki_ritsu"]) });
-                bukken_koumoku.Add(new[] { "現況", b["r170_genkyou"].ToString() });
+                bukken_koumoku.Add(new[] { "現況", renketsu(b["r170_genkyou"]) });
                 bukken_koumoku.Add(new[] { "引渡時期", renketsu(b["r332_hikiwatashi_jiki"], b["r333_hikiwatashi_nengetsu"]) });
-                bukken_koumoku.Add(new[] { "取引態様", b["r312_torihiki_taiyou"].ToString() });
+                bukken_koumoku.Add(new[] { "取引態様", renketsu(b["r312_torihiki_taiyou"]) });
                 bukken_koumoku.Add(new[] { "設備・条件", renketsu(b["r243_setsubi_jyouken"], b["r244_setsubi_free_space"]) });
-                bukken_koumoku.Add(new[] { "備考", b["r347_bikou_1"].ToString() });
+                bukken_koumoku.Add(new[] { "備考", renketsu(b["r347_bikou_1"]) });
 
                 if (ds_kaisya.Tables[0].Rows.Count > 0)
                 {
@@ -97,13 +97,16 @@ namespace reins_database_client
             }
         }
 
-        /// <summary>空でない値を全角空白でつなぐ</summary>
+        // 登録時に値へ付く単位（未入力でも単位だけが保存される）
+        private static readonly char[] tani = "万円㎡ｍ%分年月日階ヶ（）～、畳室 ".ToCharArray();
+
+        /// <summary>空でない値を全角空白でつなぐ（単位だけの値は空とみなす）</summary>
         private static string renketsu(params object[] atai)
         {
             List<string> s = new List<string>();
             foreach (object a in atai)
             {
-                if (a != null && a.ToString().Trim() != "") s.Add(a.ToString().Trim());
+                if (a != null && a.ToString().Trim(tani).Trim() != "") s.Add(a.ToString().Trim());
             }
             return string.Join("　", s.ToArray());
         }
@@ -142,15 +145,16 @@ namespace reins_database_client
         {
             Graphics g = e.Graphics;
             Rectangle r = e.MarginBounds;
-            StringFormat sf = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
+            // 枠で切る（クリップする）と Mono のプリンター出力で文字が消えるため NoClip
+            StringFormat sf = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoClip | StringFormatFlags.NoWrap };
             using (Font f_title = new Font(this.Font.FontFamily, 20, FontStyle.Bold))
             using (Font f = new Font(this.Font.FontFamily, 9))
             {
                 // 表題・物件番号
                 int y = r.Top;
-                g.DrawString("物件概要書", f_title, Brushes.Black, new RectangleF(r.Left, y, r.Width, 40), new StringFormat { Alignment = StringAlignment.Center });
+                g.DrawString("物件概要書", f_title, Brushes.Black, new RectangleF(r.Left, y, r.Width, 40), new StringFormat { Alignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip });
                 y += 45;
-                g.DrawString("物件番号　" + bukken_no, f, Brushes.Black, new RectangleF(r.Left, y, r.Width, 20), new StringFormat { Alignment = StringAlignment.Far });
+                g.DrawString("物件番号　" + bukken_no, f, Brushes.Black, new RectangleF(r.Left, y, r.Width, 20), new StringFormat { Alignment = StringAlignment.Far, FormatFlags = StringFormatFlags.NoClip });
                 y += 22;
 
                 // 物件の項目
