@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -142,66 +141,75 @@ namespace reins_database_client
             return null;
         }
 
-        /// <summary>
-        /// 文字を図形（パス）として描く。Mono のプリンター出力では DrawString の文字だけが
-        /// 単位の換算を誤って位置がずれ、枠で切ると消えるため。size はポイント。
-        /// </summary>
-        private void moji(Graphics g, string s, float size, FontStyle style, RectangleF waku, StringAlignment yoko)
-        {
-            StringFormat sf = new StringFormat { Alignment = yoko, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap };
-            using (GraphicsPath gp = new GraphicsPath())
-            {
-                // ページの単位は 1/100 インチ
-                gp.AddString(s, this.Font.FontFamily, (int)style, size * 100f / 72f, waku, sf);
-                g.FillPath(Brushes.Black, gp);
-            }
-        }
-
         private void pd_gaiyou_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Graphics g = e.Graphics;
-            Rectangle r = e.MarginBounds;
-
-            // 表題・物件番号
-            int y = r.Top;
-            moji(g, "物件概要書", 20, FontStyle.Bold, new RectangleF(r.Left, y, r.Width, 40), StringAlignment.Center);
-            y += 45;
-            moji(g, "物件番号　" + bukken_no, 9, FontStyle.Regular, new RectangleF(r.Left, y, r.Width, 20), StringAlignment.Far);
-            y += 22;
-
-            // 物件の項目
-            const int gyou = 20;
-            const int midashi = 120;
-            foreach (string[] k in bukken_koumoku)
+            // 1ページを 200dpi の画像に描いてから出す（Mono のプリンター出力では
+            // DrawString の文字だけ位置がずれるため。画像はプレビューと同じ位置に出る）
+            Rectangle p = e.PageBounds;
+            using (Bitmap bmp = new Bitmap(p.Width * 2, p.Height * 2))
             {
-                g.FillRectangle(Brushes.Gainsboro, r.Left, y, midashi, gyou);
-                g.DrawRectangle(Pens.Black, r.Left, y, midashi, gyou);
-                g.DrawRectangle(Pens.Black, r.Left + midashi, y, r.Width - midashi, gyou);
-                moji(g, k[0], 9, FontStyle.Regular, new RectangleF(r.Left + 4, y, midashi - 4, gyou), StringAlignment.Near);
-                moji(g, k[1], 9, FontStyle.Regular, new RectangleF(r.Left + midashi + 4, y, r.Width - midashi - 8, gyou), StringAlignment.Near);
-                y += gyou;
-            }
-            y += 10;
-
-            // 会社情報（下端）
-            int kaisya_top = r.Bottom - kaisya_koumoku.Count * 18 - 10;
-            g.DrawRectangle(Pens.Black, r.Left, kaisya_top, r.Width, r.Bottom - kaisya_top);
-            for (int i = 0; i < kaisya_koumoku.Count; i++)
-            {
-                moji(g, kaisya_koumoku[i], 9, FontStyle.Regular, new RectangleF(r.Left + 6, kaisya_top + 5 + i * 18, r.Width - 12, 18), StringAlignment.Near);
-            }
-
-            // 図面（項目と会社情報の間に縦横比を保って収める）
-            Rectangle waku = new Rectangle(r.Left, y, r.Width, kaisya_top - 10 - y);
-            g.DrawRectangle(Pens.Black, waku);
-            if (zumen_image != null && waku.Height > 0)
-            {
-                float bairitsu = Math.Min((float)(waku.Width - 4) / zumen_image.Width, (float)(waku.Height - 4) / zumen_image.Height);
-                float w = zumen_image.Width * bairitsu;
-                float h = zumen_image.Height * bairitsu;
-                g.DrawImage(zumen_image, waku.Left + (waku.Width - w) / 2, waku.Top + (waku.Height - h) / 2, w, h);
+                bmp.SetResolution(200, 200);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+                    // 以下は 1/100 インチ単位
+                    g.ScaleTransform(2f, 2f);
+                    gaiyousyo_kaku(g, e.MarginBounds);
+                }
+                e.Graphics.DrawImage(bmp, p);
             }
             e.HasMorePages = false;
+        }
+
+        /// <summary>概要書1枚を描く（単位は 1/100 インチ、r は余白の内側）</summary>
+        private void gaiyousyo_kaku(Graphics g, Rectangle r)
+        {
+            StringFormat sf = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap };
+            // 文字の大きさはポイントを 1/100 インチに直して指定
+            using (Font f_title = new Font(this.Font.FontFamily, 20 * 100f / 72, FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font f = new Font(this.Font.FontFamily, 9 * 100f / 72, GraphicsUnit.Pixel))
+            {
+                // 表題・物件番号
+                int y = r.Top;
+                g.DrawString("物件概要書", f_title, Brushes.Black, new RectangleF(r.Left, y, r.Width, 40), new StringFormat { Alignment = StringAlignment.Center });
+                y += 45;
+                g.DrawString("物件番号　" + bukken_no, f, Brushes.Black, new RectangleF(r.Left, y, r.Width, 20), new StringFormat { Alignment = StringAlignment.Far });
+                y += 22;
+
+                // 物件の項目
+                const int gyou = 20;
+                const int midashi = 120;
+                foreach (string[] k in bukken_koumoku)
+                {
+                    g.FillRectangle(Brushes.Gainsboro, r.Left, y, midashi, gyou);
+                    g.DrawRectangle(Pens.Black, r.Left, y, midashi, gyou);
+                    g.DrawRectangle(Pens.Black, r.Left + midashi, y, r.Width - midashi, gyou);
+                    g.DrawString(k[0], f, Brushes.Black, new RectangleF(r.Left + 4, y, midashi - 4, gyou), sf);
+                    g.DrawString(k[1], f, Brushes.Black, new RectangleF(r.Left + midashi + 4, y, r.Width - midashi - 8, gyou), sf);
+                    y += gyou;
+                }
+                y += 10;
+
+                // 会社情報（下端）
+                int kaisya_top = r.Bottom - kaisya_koumoku.Count * 18 - 10;
+                g.DrawRectangle(Pens.Black, r.Left, kaisya_top, r.Width, r.Bottom - kaisya_top);
+                for (int i = 0; i < kaisya_koumoku.Count; i++)
+                {
+                    g.DrawString(kaisya_koumoku[i], f, Brushes.Black, new RectangleF(r.Left + 6, kaisya_top + 5 + i * 18, r.Width - 12, 18), sf);
+                }
+
+                // 図面（項目と会社情報の間に縦横比を保って収める）
+                Rectangle waku = new Rectangle(r.Left, y, r.Width, kaisya_top - 10 - y);
+                g.DrawRectangle(Pens.Black, waku);
+                if (zumen_image != null && waku.Height > 0)
+                {
+                    float bairitsu = Math.Min((float)(waku.Width - 4) / zumen_image.Width, (float)(waku.Height - 4) / zumen_image.Height);
+                    float w = zumen_image.Width * bairitsu;
+                    float h = zumen_image.Height * bairitsu;
+                    g.DrawImage(zumen_image, waku.Left + (waku.Width - w) / 2, waku.Top + (waku.Height - h) / 2, w, h);
+                }
+            }
         }
 
         private void btn_insatsu_Click(object sender, EventArgs e)
