@@ -31,6 +31,11 @@ namespace reins_database_client {
                                 ((menu)(this.Owner)).fwcf = null;
                             }
                         } else if (dr == System.Windows.Forms.DialogResult.No) {
+                            // Mono's WCF client can wait for ever for a reply while the UI thread's
+                            // SynchronizationContext is current, so it is taken off for these calls.
+                            System.Threading.SynchronizationContext sc = System.Threading.SynchronizationContext.Current;
+                            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                            try {
                             // サーバからコピーする
                             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                             // 指定の棟物区分、物件番号をコピーしてくる。物件番号の指定がない場合は、棟物区分の指定で、指定のもの全てをコピーしてくる
@@ -74,6 +79,9 @@ namespace reins_database_client {
                                 }
                                 // 通信抑制対応
                                 cfrom.close();
+                            }
+                            } finally {
+                                System.Threading.SynchronizationContext.SetSynchronizationContext(sc);
                             }
                         }
                         server_douki_callback();
