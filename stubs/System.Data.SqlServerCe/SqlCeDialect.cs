@@ -34,10 +34,16 @@ namespace System.Data.SqlServerCe
         private static readonly Regex DayArg = new Regex(@"^\s*day\s*,", I);
         private static readonly Regex CompareLiteral = new Regex(@"^\s*(<=|>=|<>|=|<|>)\s*('(?:[^']|'')*')");
 
+        // SQL CE's catalogue view of the tables; CE_ROWVERSION belongs to this stand-in, not to the program.
+        private static readonly Regex SchemaTables = new Regex(@"\bINFORMATION_SCHEMA\.TABLES\b", I);
+        private const string SqliteTables = "(SELECT name AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM sqlite_master"
+            + " WHERE type = 'table' AND name NOT LIKE 'sqlite%' AND name <> 'CE_ROWVERSION')";
+
         internal static string Translate(string sql)
         {
             if (sql == null) return null;
             sql = InsertWithoutInto.Replace(sql, "INSERT INTO ");
+            sql = SchemaTables.Replace(sql, SqliteTables);
             sql = ConvertHead.Replace(sql, "(");
             sql = EndPlusCase.Replace(sql, "END$1||$2CASE");
             sql = IsNullCall.Replace(sql, "IFNULL(");
