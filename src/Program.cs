@@ -18,9 +18,6 @@ namespace reins_database_client
         [STAThread]
         static void Main()
         {
-            // Mono では UI スレッドに SynchronizationContext があるとサーバー（WCF）の同期呼び出しが応答を受け取れずに
-            // タイムアウトまで止まることがあるため、フォームに自動で設定させない（画面の処理は Invoke で UI スレッドに戻している）
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             try
             {
                 bool isRun = false;

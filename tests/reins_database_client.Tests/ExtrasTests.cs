@@ -87,7 +87,8 @@ public class ExtrasTests : IClassFixture<ServerTests.SmartConnect>, IClassFixtur
         }
         Sql(srv.LocalDb, "UPDATE T_BUKKEN SET rownum = " + Scalar(srv.ServerDb, "SELECT rowver FROM T_BUKKEN"));   // as saved: the server's rowver
         Sql(srv.ServerDb, "UPDATE T_BUKKEN SET r198_syozaichi_1 = '神奈川県', gazou_path_1 = '8001_1.png'");   // changed on the server
-        File.WriteAllText(Path.Combine(srv.Docs, "日報検索データベース", "自社物件画像", "8001_1.png"), "写真");
+        string png = Path.Combine(srv.Docs, "日報検索データベース", "自社物件画像", "8001_1.png");
+        using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);   // a real photo: the form shows it
         foreach (string d in new[] { "自社物件画像", "自社物件図面" }) Directory.CreateDirectory(Path.Combine(Docs, d));   // as the program's start makes them
 
         using (var m = new menu())
@@ -109,7 +110,7 @@ public class ExtrasTests : IClassFixture<ServerTests.SmartConnect>, IClassFixtur
             m.butStop_Click(null, EventArgs.Empty);
         }
         Assert.Equal("神奈川県", Scalar(srv.LocalDb, "SELECT r198_syozaichi_1 FROM T_BUKKEN WHERE r4_bukken_no = '8001'"));
-        Assert.Equal("写真", File.ReadAllText(Path.Combine(Docs, "自社物件画像", "8001_1.png")));
+        Assert.Equal(File.ReadAllBytes(png), File.ReadAllBytes(Path.Combine(Docs, "自社物件画像", "8001_1.png")));
     }
 
     // ---- helpers ----
