@@ -87,43 +87,24 @@ namespace reins_database_client
             {
                 cn.Open();
                 SqlCeCommand cmd = cn.CreateCommand();
-                string sql = "SELECT\r\n" +
-                    "CASE BukkenKakunin_Flg WHEN '1' THEN '確認済' WHEN '2' THEN '予定' WHEN '3' THEN '物確書印刷済'\r\n" +
-                    "     WHEN '4' THEN '物確書FAX済' WHEN '5' THEN '対象外' ELSE '' END AS 物件確認,\r\n" +
-                    "r4_bukken_no AS 物件番号,\r\n" +
-                    "r1_data_syurui AS データ種類,\r\n" +
-                    "r3_bukken_syumoku AS 物件種目,\r\n" +
-                    "r8_kakaku AS 価格,\r\n" +
-                    "r21_chinryou AS 賃料,\r\n" +
-                    "r198_syozaichi_1 AS 所在地１,\r\n" +
-                    "r199_syozaichi_2 AS 所在地２,\r\n" +
-                    "r200_syozaichi_3 AS 所在地３,\r\n" +
-                    "r203_tatemono_name AS 建物名,\r\n" +
-                    "r57_kaiin_no AS 会員番号,\r\n" +
-                    "r58_kaiin_name AS 会員名,\r\n" +
-                    "r50_tantou_1_toiawase AS 問合せ担当者,\r\n" +
-                    "r51_toiawase_tel AS 問合せ電話番号,\r\n" +
-                    "r52_email_addr AS メールアドレス\r\n" +
-                    "FROM T_BUKKEN\r\n" +
-                    "WHERE (Kubun IS NULL OR Kubun <> '1')\r\n" +
-                    "AND (data_flag IS NULL OR data_flag <> '1')\r\n";
+                // 一覧はレインズ連携SQL（物件確認・物件番号・会員番号・メールアドレス…）で、自社物件以外の有効なデータ
+                string where = "(Kubun IS NULL OR Kubun <> '1')";
                 // 未確認=0, 確認済=1, 予定=2, 物確書印刷済=3, 物確書FAX済=4, 対象外=5
                 if (Cmb_Kakunin.SelectedIndex == 1)
                 {
-                    sql += "AND (BukkenKakunin_Flg IS NULL OR BukkenKakunin_Flg = '0')\r\n";
+                    where += " AND (BukkenKakunin_Flg IS NULL OR BukkenKakunin_Flg = '0')";
                 }
                 else if (Cmb_Kakunin.SelectedIndex > 1)
                 {
-                    sql += "AND BukkenKakunin_Flg = @flg\r\n";
+                    where += " AND BukkenKakunin_Flg = @flg";
                     cmd.Parameters.AddWithValue("@flg", (Cmb_Kakunin.SelectedIndex - 1).ToString());
                 }
                 if (!string.IsNullOrEmpty(Txt_Kensaku_Code.Text))
                 {
-                    sql += "AND r4_bukken_no = @bukken_no\r\n";
+                    where += " AND r4_bukken_no = @bukken_no";
                     cmd.Parameters.AddWithValue("@bukken_no", Txt_Kensaku_Code.Text.Trim());
                 }
-                sql += "ORDER BY r4_bukken_no\r\n";
-                cmd.CommandText = sql;
+                cmd.CommandText = new ReinsRenkeiSql().get_Bukken_Sql(where, "", "");
 
                 DataSet ds = new DataSet();
                 using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))

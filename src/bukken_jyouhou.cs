@@ -63,53 +63,31 @@ namespace reins_database_client
             {
                 cn.Open();
                 SqlCeCommand cmd = cn.CreateCommand();
-                string sql = "SELECT\r\n" +
-                    "Kubun AS 管理区分,\r\n" +
-                    "r4_bukken_no AS 物件番号,\r\n" +
-                    "r1_data_syurui AS データ種類,\r\n" +
-                    "r2_bukken_syubetsu AS 物件種別,\r\n" +
-                    "r3_bukken_syumoku AS 物件種目,\r\n" +
-                    "r5_touroku_nengetsu AS 登録年月日,\r\n" +
-                    "r7_koushin_nengetsu AS 更新年月日,\r\n" +
-                    "r8_kakaku AS 価格,\r\n" +
-                    "r21_chinryou AS 賃料,\r\n" +
-                    "r198_syozaichi_1 AS 所在地１,\r\n" +
-                    "r199_syozaichi_2 AS 所在地２,\r\n" +
-                    "r200_syozaichi_3 AS 所在地３,\r\n" +
-                    "r201_mansyon_name AS マンション名,\r\n" +
-                    "r203_tatemono_name AS 建物名,\r\n" +
-                    "r58_kaiin_name AS 会員名,\r\n" +
-                    "r50_tantou_1_toiawase AS 問合せ担当者,\r\n" +
-                    "r51_toiawase_tel AS 問合せ電話番号,\r\n" +
-                    "gazou_hozon AS 物件画像保存,\r\n" +
-                    "zumen_hozon AS 図面保存\r\n" +
-                    "FROM T_BUKKEN\r\n" +
-                    "WHERE (Kubun IS NULL OR Kubun <> '1')\r\n" +
-                    "AND (data_flag IS NULL OR data_flag <> '1')\r\n";
+                // 一覧はレインズ連携SQL（管理区分・物件番号・画像/図面保存…）で、自社物件以外の有効なデータ
+                string where = "(Kubun IS NULL OR Kubun <> '1')";
                 if (!string.IsNullOrEmpty(Cmb_DataKind.Text))
                 {
-                    sql += "AND r1_data_syurui = @data_kind\r\n";
+                    where += " AND r1_data_syurui = @data_kind";
                     cmd.Parameters.AddWithValue("@data_kind", Cmb_DataKind.Text);
                 }
                 if (!string.IsNullOrEmpty(Cmb_BukkenKind.Text))
                 {
-                    sql += "AND r2_bukken_syubetsu = @bukken_kind\r\n";
+                    where += " AND r2_bukken_syubetsu = @bukken_kind";
                     cmd.Parameters.AddWithValue("@bukken_kind", Cmb_BukkenKind.Text);
                 }
                 if (!string.IsNullOrEmpty(Txt_Kensaku_Code.Text))
                 {
-                    sql += "AND r4_bukken_no = @bukken_no\r\n";
+                    where += " AND r4_bukken_no = @bukken_no";
                     cmd.Parameters.AddWithValue("@bukken_no", Txt_Kensaku_Code.Text.Trim());
                 }
                 if (!string.IsNullOrEmpty(Txt_Kensaku_Jyusho.Text))
                 {
                     // 所在地・マンション名・建物名のどれかに含まれていれば対象
-                    sql += "AND (r198_syozaichi_1 LIKE @jyusho OR r199_syozaichi_2 LIKE @jyusho OR r200_syozaichi_3 LIKE @jyusho\r\n" +
-                           "     OR r201_mansyon_name LIKE @jyusho OR r203_tatemono_name LIKE @jyusho)\r\n";
+                    where += " AND (r198_syozaichi_1 LIKE @jyusho OR r199_syozaichi_2 LIKE @jyusho OR r200_syozaichi_3 LIKE @jyusho" +
+                             " OR r201_mansyon_name LIKE @jyusho OR r203_tatemono_name LIKE @jyusho)";
                     cmd.Parameters.AddWithValue("@jyusho", "%" + Txt_Kensaku_Jyusho.Text.Trim() + "%");
                 }
-                sql += "ORDER BY r4_bukken_no\r\n";
-                cmd.CommandText = sql;
+                cmd.CommandText = new ReinsRenkeiSql().get_Bukken_Sql(where, "", "");
 
                 DataSet ds = new DataSet();
                 using (SqlCeDataAdapter da = new SqlCeDataAdapter(cmd))

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
 namespace reins_database_client
@@ -70,7 +69,7 @@ namespace reins_database_client
                 { "29", "Excelinout_FLAG", chk_excel_flag.Checked ? "1" : "0" },
             };
 
-            if (!Hozon_to_DB(settei))
+            if (!kyouyu_folder_settei.Hozon_to_DB(settei))
             {
                 MessageBox.Show(this, "設定の登録に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -93,49 +92,6 @@ namespace reins_database_client
         private void btn_cancel_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-        #endregion
-
-        #region " 設定をDBに保存する処理 "
-        /// <summary>
-        /// M_SONOTA_CD（Gamen_CD 12000, Kinou_CD 300）へ、コードごとに更新、無ければ登録する。
-        /// 名前は Code_NM、値は Hojyo_1_NM。全行を一つのトランザクションで書く。
-        /// </summary>
-        private bool Hozon_to_DB(string[,] settei)
-        {
-            using (SqlCeConnection cn = new SqlCeConnection(ConnStr_Class.get_conn_string()))
-            {
-                cn.Open();
-                SqlCeTransaction ts = cn.BeginTransaction();
-                try
-                {
-                    for (int i = 0; i < settei.GetLength(0); i++)
-                    {
-                        SqlCeCommand cmd = cn.CreateCommand();
-                        cmd.Transaction = ts;
-                        cmd.Parameters.AddWithValue("@code", settei[i, 0]);
-                        cmd.Parameters.AddWithValue("@code_nm", settei[i, 1]);
-                        cmd.Parameters.AddWithValue("@hojyo_1_nm", settei[i, 2]);
-                        cmd.Parameters.AddWithValue("@date", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
-                        cmd.CommandText = "UPDATE M_SONOTA_CD SET Code_NM = @code_nm, Hojyo_1_NM = @hojyo_1_nm, Upd_Date = @date, Upd_Tantou_ID = 'system' " +
-                                          "WHERE Gamen_CD = 12000 AND Kinou_CD = 300 AND Code = @code";
-                        if (cmd.ExecuteNonQuery() == 0)
-                        {
-                            cmd.CommandText = "INSERT INTO M_SONOTA_CD (Gamen_CD, Kinou_CD, Code, Code_NM, Hojyo_1_NM, Ins_Date, Ins_Tantou_ID) " +
-                                              "VALUES (12000, 300, @code, @code_nm, @hojyo_1_nm, @date, 'system')";
-                            cmd.ExecuteNonQuery();
-                        }
-                    }
-                    ts.Commit();
-                    return true;
-                }
-                catch (Exception ex)
-                {
-                    ts.Rollback();
-                    MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-            }
         }
         #endregion
     }
