@@ -1,24 +1,15 @@
-using System.Drawing;
 using System.IO;
-using System.Windows.Forms;
 
 namespace reins_database_client
 {
     /// <summary>
-    /// 図面の表示
+    /// 図面の表示（画像の表示と同じ画面で、題名のみ異なる）
     /// </summary>
-    public partial class zumen_form : Form
+    public partial class zumen_form : temp_form
     {
-        public zumen_form(string filePath)
+        public zumen_form(string filePath) : base(filePath)
         {
-            InitializeComponent();
-
-            // ファイルをロックしないようにコピーして表示
-            using (var fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
-            using (var img = Image.FromStream(fs))
-            {
-                pic_image.Image = new Bitmap(img);
-            }
+            this.Name = "zumen_form";
             this.Text = "図面表示 - " + Path.GetFileName(filePath);
         }
     }

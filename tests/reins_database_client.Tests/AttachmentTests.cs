@@ -135,8 +135,8 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
             Insert(f, "btn_temp_insert_1", "a.png");
             Insert(f, "btn_zumen_insert_3", "b.png");
             string photo = null, drawing = null;
-            Run(() => Click(Field<PictureBox>(f, "pic_temp_1")), d => { photo = d.Text + " " + Field<PictureBox>(d, "pic_image").Image.Size; d.Close(); });
-            Run(() => Click(Field<PictureBox>(f, "pic_zumen_3")), d => { drawing = d.Text + " " + Field<PictureBox>(d, "pic_image").Image.Size; d.Close(); });
+            Run(() => Click(Field<PictureBox>(f, "pic_temp_1")), d => { photo = d.Text + " " + d.Controls.OfType<PictureBox>().Single().Image.Size; d.Close(); });
+            Run(() => Click(Field<PictureBox>(f, "pic_zumen_3")), d => { drawing = d.Text + " " + d.Controls.OfType<PictureBox>().Single().Image.Size; d.Close(); });
             Assert.Equal("画像表示 - temp_master_1.png " + new Size(64, 48), photo);
             Assert.Equal("図面表示 - zumen_master_3.png " + new Size(32, 24), drawing);
         }
