@@ -29,4 +29,9 @@ cd "$(dirname "$exe")"   # the shortcut starts it in its install folder, where .
 # initialise work on it, initialise copying the reinsDB.sdf beside the exe over it).
 db="${XDG_CONFIG_HOME:-$HOME/.config}/EVNENIA.JP/日報検索データベースクライアント/reinsDB.sdf"
 [ -f "$db" ] || { mkdir -p "$(dirname "$db")"; cp reinsDB.sdf "$db"; }
-mono "$exe" "$@"
+rc=0
+mono "$exe" "$@" || rc=$?
+# リストア, 初期化 and ライセンス登録 restart the program (Application.Restart starts it anew and ends this one):
+# the server stand-in stays while a program started from here runs.
+while pgrep -f "$exe" >/dev/null; do sleep 2; done
+exit $rc

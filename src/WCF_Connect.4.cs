@@ -32,8 +32,8 @@ namespace reins_database_client
 
         /// <summary>
         /// Formats a value as a SQL literal by mode: 1 and 3 are quoted text, 2 is a bare number, 4
-        /// is a short date, and any other mode is quoted text. A null, empty or whitespace-only
-        /// value becomes an unquoted null.
+        /// is a short date, and any other mode is quoted text. Quoted text has each quote inside it
+        /// doubled. A null, empty or whitespace-only value becomes an unquoted null.
         /// </summary>
         private string sql_atai(object atai, int mode)
         {
@@ -48,7 +48,7 @@ namespace reins_database_client
             {
                 case 1:
                     /*文字型*/
-                    sql_atai = "'" + atai.ToString() + "'";
+                    sql_atai = "'" + atai.ToString().Replace("'", "''") + "'";
                     break;
                 case 2:
                     /*数値型*/
@@ -56,7 +56,7 @@ namespace reins_database_client
                     break;
                 case 3:
                     /*日付時刻型*/
-                    sql_atai = "'" + atai.ToString() + "'";
+                    sql_atai = "'" + atai.ToString().Replace("'", "''") + "'";
                     break;
                 case 4:
                     /*日付型*/
@@ -65,7 +65,7 @@ namespace reins_database_client
                     break;
                 default:
                     /*文字型*/
-                    sql_atai = "'" + atai.ToString() + "'";
+                    sql_atai = "'" + atai.ToString().Replace("'", "''") + "'";
                     break;
             }
             return sql_atai;

@@ -316,12 +316,11 @@ namespace reins_database_client
                     // d4 is only a TryParse output. Its starting value is never read.
                     DateTime d4 = System.DateTime.Now;
 
-                    // The date check only decides whether the checkbox is ticked. The text box
-                    // gets the stored string as is, not a reformatted date. Parsing follows the
-                    // current culture.
+                    // The picker gets the parsed date, and the checkbox follows the parse result.
+                    // Parsing follows the current culture.
                     if (DateTime.TryParse(DS.Tables[0].Rows[0]["r5_touroku_nengetsu"].ToString(), out d4))
                     {
-                        r5_touroku_nengetsu1.Text = DS.Tables[0].Rows[0]["r5_touroku_nengetsu"].ToString();
+                        r5_touroku_nengetsu1.Value = d4;
                         r5_touroku_nengetsu2.Checked = true;
                     }
                     else
@@ -330,12 +329,9 @@ namespace reins_database_client
                         r5_touroku_nengetsu2.Checked = false;
                     }
 
-                    // This assignment is always replaced by one of the two branches below.
-                    r6_seiyaku_nengetsu1.Text = DS.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString();
-
                     if (DateTime.TryParse(DS.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString(), out d4))
                     {
-                        r6_seiyaku_nengetsu1.Text = DS.Tables[0].Rows[0]["r6_seiyaku_nengetsu"].ToString();
+                        r6_seiyaku_nengetsu1.Value = d4;
                         r6_seiyaku_nengetsu2.Checked = true;
                     }
                     else
@@ -344,11 +340,9 @@ namespace reins_database_client
                         r6_seiyaku_nengetsu2.Checked = false;
                     }
 
-                    r7_koushin_nengetsu1.Text = DS.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString();
-
                     if (DateTime.TryParse(DS.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString(), out d4))
                     {
-                        r7_koushin_nengetsu1.Text = DS.Tables[0].Rows[0]["r7_koushin_nengetsu"].ToString();
+                        r7_koushin_nengetsu1.Value = d4;
                         r7_koushin_nengetsu2.Checked = true;
                     }
                     else

@@ -6897,7 +6897,7 @@ namespace reins_database_client
             // 
             this.r347_bikou_1.Location = new System.Drawing.Point(58, 18);
             this.r347_bikou_1.Name = "r347_bikou_1";
-            this.r347_bikou_1.Size = new System.Drawing.Size(700, 19);
+            this.r347_bikou_1.Size = new System.Drawing.Size(528, 19);
             this.r347_bikou_1.TabIndex = 603;
             // 
             // label177
@@ -6913,7 +6913,7 @@ namespace reins_database_client
             // 
             this.r348_bikou_2.Location = new System.Drawing.Point(58, 44);
             this.r348_bikou_2.Name = "r348_bikou_2";
-            this.r348_bikou_2.Size = new System.Drawing.Size(700, 19);
+            this.r348_bikou_2.Size = new System.Drawing.Size(528, 19);
             this.r348_bikou_2.TabIndex = 605;
             // 
             // label178
@@ -6929,7 +6929,7 @@ namespace reins_database_client
             // 
             this.r349_bikou_3.Location = new System.Drawing.Point(58, 70);
             this.r349_bikou_3.Name = "r349_bikou_3";
-            this.r349_bikou_3.Size = new System.Drawing.Size(700, 19);
+            this.r349_bikou_3.Size = new System.Drawing.Size(528, 19);
             this.r349_bikou_3.TabIndex = 607;
             // 
             // label179
@@ -6945,7 +6945,7 @@ namespace reins_database_client
             // 
             this.r350_bikou_4.Location = new System.Drawing.Point(58, 96);
             this.r350_bikou_4.Name = "r350_bikou_4";
-            this.r350_bikou_4.Size = new System.Drawing.Size(700, 19);
+            this.r350_bikou_4.Size = new System.Drawing.Size(528, 19);
             this.r350_bikou_4.TabIndex = 609;
             // 
             // grp_biko
@@ -6980,7 +6980,7 @@ namespace reins_database_client
             this.r352_jisya_kanriran.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.r352_jisya_kanriran.Location = new System.Drawing.Point(82, 18);
             this.r352_jisya_kanriran.Name = "r352_jisya_kanriran";
-            this.r352_jisya_kanriran.Size = new System.Drawing.Size(700, 80);
+            this.r352_jisya_kanriran.Size = new System.Drawing.Size(504, 80);
             this.r352_jisya_kanriran.TabIndex = 612;
             // 
             // grp_biko_sonota

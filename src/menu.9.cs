@@ -411,16 +411,16 @@ namespace reins_database_client
                 sql += ",kubun" + "\r\n";
                 sql += "FROM T_BUKKEN" + "\r\n";
 
-                // where_bln records whether a condition has already been written. Each later
-                // condition is then prefixed with AND, and the first one is not.
-                bool where_bln = false;
+                // Superseded rows (data_flag '1') are always left out, as every other reader of
+                // T_BUKKEN does. With no filter switched on, every other row is copied.
+                sql += "WHERE (data_flag IS NULL OR data_flag <> '1')" + "\r\n";
 
-                // WHERE is added only when some filter is switched on. With none, every T_BUKKEN
-                // row is copied.
+                // where_bln records whether a condition has already been written, so each filter
+                // below is prefixed with AND.
+                bool where_bln = true;
+
                 if (chk_touroku_date != false || chk_seiyaku_date != false || chk_koushin_date != false || chk_bukken_no != false || chk_koushin_day != false || chk_db_koushin_day != false || chk_kisyutsu_nozoku != false || lst_bukken_syumoku_count > 0)
                 {
-                    sql += "WHERE" + "\r\n";
-
                     if (lst_bukken_syumoku_count > 0)
                     {
                         if (where_bln == true)

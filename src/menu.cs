@@ -554,9 +554,10 @@ namespace reins_database_client
                     if (fwcf != null)
                     {
                         // The callback runs only if the WCF_Connect form has been set on fwcf.
-                        // Otherwise the JSON simply stays in receive_jsondata.
                         fwcf.chk_cti_folder_callback();
                     }
+                    // The message has been handled, so the buffer is emptied for the next one.
+                    receive_jsondata = "";
                 }
             }
             else if (text.IndexOf("[JSON_DATA_END]") >= 0)
@@ -566,6 +567,7 @@ namespace reins_database_client
                 {
                     fwcf.chk_cti_folder_callback();
                 }
+                receive_jsondata = "";
             }
             //SQLレスポンスの取得
             else if (text.StartsWith("[SQL_JSON_DATA_START]"))
@@ -588,23 +590,25 @@ namespace reins_database_client
             }
             else
             {
-                // Plain text is shown only while receive_jsondata is empty. It is appended either
-                // way, so once JSON is pending, later text is treated as part of it until an end
-                // marker arrives.
+                // Plain text is shown while no JSON is pending. While JSON is pending, later text
+                // is part of it and is appended until an end marker arrives.
                 if (string.IsNullOrEmpty(receive_jsondata))
                 {
                     textBoxRead.AppendText(text);
                 }
-                receive_jsondata += text;
+                else
+                {
+                    receive_jsondata += text;
+                }
                 if (receive_jsondata.IndexOf("[JSON_DATA_END]") >= 0)
                 {
-                    // Unlike the branches above, this one removes the marker but keeps any text
-                    // that came after it in the buffer.
+                    // The end marker came split over two fragments.
                     receive_jsondata = receive_jsondata.Replace("[JSON_DATA_END]", "");
                     if (fwcf != null)
                     {
                         fwcf.chk_cti_folder_callback();
                     }
+                    receive_jsondata = "";
                 }
                 else if (receive_jsondata.IndexOf("[SQL_JSON_DATA_END]") >= 0)
                 {

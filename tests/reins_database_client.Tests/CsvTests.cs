@@ -90,8 +90,12 @@ public class CsvTests : IDisposable
     [Fact]
     public void CsvOutput_WritesTheSelectedListingsAndColumnsInTheChosenFormat()
     {
+        Csv("a.csv", Row("売物件", "土地", "100000000001", "1400"));
+        Csv("b.csv", Row("売物件", "土地", "100000000001", "1500"));
+        CsvInput("a.csv");
+        CsvInput("b.csv");   // re-imported: the 1400 row stays as history (data_flag '1')
         Sql("INSERT INTO T_BUKKEN (r1_data_syurui, r2_bukken_syubetsu, r4_bukken_no, r8_kakaku) VALUES " +
-            "('売物件', '土地', '100000000001', '1500'), ('売物件', 'マン', '100000000002', '3,200'), ('賃貸物件', 'マン', '100000000002', '12'), ('売物件', '土地', '100000000003', '900')");
+            "('売物件', 'マン', '100000000002', '3,200'), ('賃貸物件', 'マン', '100000000002', '12'), ('売物件', '土地', '100000000003', '900')");
         OutputSettei();
         string path = Path.Combine(dir, "out.csv");
         Setting("CSVinout_OUT_PATH", path);
@@ -104,8 +108,8 @@ public class CsvTests : IDisposable
             Assert.Contains("2件の物件データを出力しました。\r\nout.csv", Answer(() => Call(f, "btn_output_Click")));
         }
 
-        Assert.Equal("\"価格（万円）\"\t\"物件番号\"\n1500\t100000000001\n\"3,200\"\t100000000002\n", File.ReadAllText(path, Encoding.GetEncoding("euc-jp")));
-        Assert.Equal(new[] { "正常|2|1|2|out.csv" }, Rows("SELECT status, inout_kbn, auto_manual_kbn, bukken_kensu_out, bukken_file_name FROM T_INOUT_LOG"));
+        Assert.Equal("\"価格（万円）\"\t\"物件番号\"\n\"3,200\"\t100000000002\n1500\t100000000001\n", File.ReadAllText(path, Encoding.GetEncoding("euc-jp")));
+        Assert.Equal(new[] { "正常|2|1|2|out.csv" }, Rows("SELECT status, inout_kbn, auto_manual_kbn, bukken_kensu_out, bukken_file_name FROM T_INOUT_LOG WHERE inout_kbn = 2"));
     }
 
     [Fact]

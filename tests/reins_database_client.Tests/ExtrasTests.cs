@@ -86,7 +86,7 @@ public class ExtrasTests : IClassFixture<ServerTests.SmartConnect>, IClassFixtur
             Sql(db, "INSERT INTO T_BUKKEN (r1_data_syurui, r2_bukken_syubetsu, r3_bukken_syumoku, r4_bukken_no, r198_syozaichi_1, kubun) VALUES ('売物件', 'マン', '中古マン', '8001', '東京都', '1')");
         }
         Sql(srv.LocalDb, "UPDATE T_BUKKEN SET rownum = " + Scalar(srv.ServerDb, "SELECT rowver FROM T_BUKKEN"));   // as saved: the server's rowver
-        Sql(srv.ServerDb, "UPDATE T_BUKKEN SET r198_syozaichi_1 = '神奈川県', gazou_path_1 = '8001_1.png'");   // changed on the server
+        Sql(srv.ServerDb, "UPDATE T_BUKKEN SET r198_syozaichi_1 = '神奈川県', gazou_path_1 = '8001_1.png', r5_touroku_nengetsu = '2025年 4月 1日'");   // changed on the server
         string png = Path.Combine(srv.Docs, "日報検索データベース", "自社物件画像", "8001_1.png");
         using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);   // a real photo: the form shows it
         foreach (string d in new[] { "自社物件画像", "自社物件図面" }) Directory.CreateDirectory(Path.Combine(Docs, d));   // as the program's start makes them
@@ -106,6 +106,7 @@ public class ExtrasTests : IClassFixture<ServerTests.SmartConnect>, IClassFixtur
                 Call(b, "btn_douki_Click", null, EventArgs.Empty);
 
             Assert.Equal("神奈川県", Field<TextBox>(b, "r198_syozaichi_1").Text);
+            Assert.Equal(new DateTime(2025, 4, 1), Field<DateTimePicker>(b, "r5_touroku_nengetsu1").Value.Date);
             Assert.False(Field<Button>(b, "btn_douki").Visible);
             m.butStop_Click(null, EventArgs.Empty);
         }

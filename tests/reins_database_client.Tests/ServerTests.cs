@@ -100,6 +100,8 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
         File.WriteAllText(Path.Combine(client, "入力済みデータ", "old.txt"), "old");
         Sql(srv.ServerDb, "DELETE FROM T_BUKKEN");
         Sql(srv.ServerDb, "INSERT INTO T_BUKKEN (r4_bukken_no, kubun) VALUES ('500000000001', '1')");
+        Sql(srv.ServerDb, "DELETE FROM M_NET_OFFENSIVE");
+        Sql(srv.ServerDb, "INSERT INTO M_NET_OFFENSIVE (ID, MongonNM) VALUES ('1', 'Don''t')");
 
         using (var m = Menu())
         using (var d = new Dialogs())
@@ -112,6 +114,7 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
         Assert.False(File.Exists(Path.Combine(client, "入力済みデータ", "old.txt")));
         Assert.False(Directory.Exists(Path.Combine(client, "mail")));
         Assert.Equal("500000000001", Scalar(srv.LocalDb, "SELECT r4_bukken_no FROM T_BUKKEN"));
+        Assert.Equal("Don't", Scalar(srv.LocalDb, "SELECT MongonNM FROM M_NET_OFFENSIVE"));
     }
 
     [Fact]
@@ -125,13 +128,19 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
             m.textBoxWrite.Text = "こんにちは";
             m.butSend_Click(null, EventArgs.Empty);
             Until(() => m.textBoxRead.Text.Contains("こんにちは"));
+            srv.Restrict(null);
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "日報検索データベースクライアント"));
+            Call(m, "btn_server_douki_Click", null, EventArgs.Empty);   // a sync: the server's file list comes as JSON
+            m.textBoxWrite.Text = "二通目";
+            m.butSend_Click(null, EventArgs.Empty);
+            Until(() => m.textBoxRead.Text.Contains("二通目"));
             Call(m, "butClsRead_Click", null, EventArgs.Empty);
             Call(m, "butCls_Click", null, EventArgs.Empty);
             Assert.Equal("", m.textBoxRead.Text + m.textBoxWrite.Text);
             m.butStop_Click(null, EventArgs.Empty);
             for (int i = 0; i < 25; i++) { Application.DoEvents(); Thread.Sleep(20); }
             Assert.True(m.butStart.Enabled);
-            Assert.Empty(d.Seen);
+            Assert.Equal(new[] { "確認" }, d.Seen);
             Call(m, "butClsLog_Click", null, EventArgs.Empty);
             Assert.Equal("", m.textBoxLog.Text);
         }
