@@ -57,7 +57,7 @@ namespace reins_database_client
         /// </summary>
         public static void DownloadFileTo(Stream stm, string fileName)
         {
-            using (var fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Write))
+            using (var fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
             {
                 var buffer = new byte[1024];
                 int size;
