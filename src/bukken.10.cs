@@ -63,9 +63,9 @@ namespace reins_database_client
 
                 if (File.Exists(zumen_file))
                 {
-                    // The comparison is case-sensitive, so only a lower-case ".pdf" takes this
+                    // The comparison ignores case, so a ".pdf" extension in any case takes this
                     // branch.
-                    if (Path.GetExtension(zumen_file) == ".pdf")
+                    if (String.Equals(Path.GetExtension(zumen_file), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         Process prc = Process.Start(zumen_file);
                     }
@@ -160,7 +160,7 @@ namespace reins_database_client
                 s_zumen_path_2 = fileName;
 
                 // PDFなら一枚目を縮小して表示
-                if (Path.GetExtension(fileName) == ".pdf")
+                if (String.Equals(Path.GetExtension(fileName), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     // 現在のフォルダ
                     string dir_curer = System.Environment.CurrentDirectory;
@@ -177,7 +177,7 @@ namespace reins_database_client
                     GhostscriptSharp.GhostscriptWrapper.GeneratePageThumb(@"zumen_master_2.pdf", @"zumen_master_2.jpg", 1, 100, 100);//Ghostscript DLLが必要
 
                     // 画像を表示
-                    this.pic_zumen_2.ImageLocation = fileName.Replace(".pdf", ".jpg");
+                    this.pic_zumen_2.ImageLocation = Path.ChangeExtension(fileName, ".jpg");
                     // This restores the working directory saved before the switch.
                     System.Environment.CurrentDirectory = @dir_curer;
                 }
@@ -276,7 +276,7 @@ namespace reins_database_client
 
                 // The text box, not the preview, decides the branch. A PDF is copied byte for
                 // byte, and anything else is re-encoded from the picture box image.
-                if (Path.GetExtension(this.txt_zumen_file_name_2.Text) == ".pdf")
+                if (string.Equals(Path.GetExtension(this.txt_zumen_file_name_2.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string zumen_file = this.txt_zumen_file_name_2.Text;
                     // レインズユーザープロフィールフォルダ
@@ -357,8 +357,8 @@ namespace reins_database_client
                     string fileName = sfd.FileName;
                     sfd.Dispose();
 
-                    // The extension is upper-cased, so the match ignores case. Only these five
-                    // extensions are written, and the dialog's filter offers exactly these five.
+                    // The extension is upper-cased, so the match ignores case. Only these
+                    // extensions are written, and the dialog's filter offers five of them.
                     switch (Path.GetExtension(sfd.FileName).ToUpper())
                     {
                         case ".BMP":
@@ -367,12 +367,14 @@ namespace reins_database_client
                         case ".GIF":
                             this.pic_zumen_2.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             this.pic_zumen_2.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             this.pic_zumen_2.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             this.pic_zumen_2.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -616,7 +618,7 @@ namespace reins_database_client
                 string fileName = sfd.FileName;
                 sfd.Dispose();
 
-                // The extension match ignores case. Only the five listed extensions produce a
+                // The extension match ignores case. Only the listed extensions produce a
                 // file.
                 switch (Path.GetExtension(sfd.FileName).ToUpper())
                 {
@@ -626,12 +628,14 @@ namespace reins_database_client
                     case ".GIF":
                         this.pic_temp_3.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         this.pic_temp_3.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         this.pic_temp_3.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         this.pic_temp_3.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -684,9 +688,9 @@ namespace reins_database_client
 
                 if (File.Exists(zumen_file))
                 {
-                    // Only a lower-case ".pdf" extension opens externally. Any other file goes to
+                    // A ".pdf" extension in any case opens externally. Any other file goes to
                     // zumen_form.
-                    if (Path.GetExtension(zumen_file) == ".pdf")
+                    if (String.Equals(Path.GetExtension(zumen_file), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         Process prc = Process.Start(zumen_file);
                     }
@@ -770,7 +774,7 @@ namespace reins_database_client
                 s_zumen_path_3 = fileName;
 
                 // PDFなら一枚目を縮小して表示
-                if (Path.GetExtension(fileName) == ".pdf")
+                if (String.Equals(Path.GetExtension(fileName), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     // 現在のフォルダ
                     string dir_curer = System.Environment.CurrentDirectory;
@@ -783,7 +787,7 @@ namespace reins_database_client
                     GhostscriptSharp.GhostscriptWrapper.GeneratePageThumb(@"zumen_master_3.pdf", @"zumen_master_3.jpg", 1, 100, 100);//Ghostscript DLLが必要
 
                     // 画像を表示
-                    this.pic_zumen_3.ImageLocation = fileName.Replace(".pdf", ".jpg");
+                    this.pic_zumen_3.ImageLocation = Path.ChangeExtension(fileName, ".jpg");
                     // This restores the working directory saved before the switch.
                     System.Environment.CurrentDirectory = @dir_curer;
                 }
