@@ -54,17 +54,17 @@ namespace reins_database_client
             ((System.ComponentModel.Component) saveFileDialog).Dispose();
             // The output format follows the extension of the chosen name, and ToUpper makes ".png"
             // and ".PNG" match alike. Only the five extensions offered in the filter select a
-            // format.
+            // format, along with their short forms ".jpg" and ".tif".
             string upper = Path.GetExtension(saveFileDialog.FileName).ToUpper();
             if (!(upper == ".BMP"))
             {
               if (!(upper == ".GIF"))
               {
-                if (!(upper == ".JPEG"))
+                if (!(upper == ".JPEG" || upper == ".JPG"))
                 {
                   if (!(upper == ".PNG"))
                   {
-                    if (upper == ".TIFF")
+                    if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_temp_8.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
                   }
                   else
@@ -125,7 +125,7 @@ namespace reins_database_client
           {
             // PDF plans open in the viewer registered with the Windows shell. Any other file is
             // shown in zumen_form as a modal dialog.
-            if (Path.GetExtension(path1) == ".pdf")
+            if (string.Equals(Path.GetExtension(path1), ".pdf", StringComparison.OrdinalIgnoreCase))
             {
               Process.Start(path1);
             }
@@ -190,7 +190,7 @@ namespace reins_database_client
           this.txt_zumen_file_name_8.Text = Path.GetFileName(str);
           this.zumen_path_8 = str;
           this.s_zumen_path_8 = str;
-          if (Path.GetExtension(str) == ".pdf")
+          if (string.Equals(Path.GetExtension(str), ".pdf", StringComparison.OrdinalIgnoreCase))
           {
             string currentDirectory = Environment.CurrentDirectory;
             Environment.CurrentDirectory = folderPath;
@@ -202,7 +202,7 @@ namespace reins_database_client
             // Derives the thumbnail path from the stored PDF path. For example,
             // "...\日報検索データベースクライアント\zumen_master_8.pdf" becomes "...\zumen_master_8.jpg", which is
             // the file written just above.
-            this.pic_zumen_8.ImageLocation = str.Replace(".pdf", ".jpg");
+            this.pic_zumen_8.ImageLocation = Path.ChangeExtension(str, ".jpg");
             Environment.CurrentDirectory = currentDirectory;
           }
           else
@@ -266,7 +266,7 @@ namespace reins_database_client
           // A PDF plan is exported by copying the stored file, because the picture box holds only
           // its first-page thumbnail. Image plans are re-encoded from the displayed picture
           // instead.
-          if (Path.GetExtension(this.txt_zumen_file_name_8.Text) == ".pdf")
+          if (string.Equals(Path.GetExtension(this.txt_zumen_file_name_8.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
           {
             string sourceFileName = this.txt_zumen_file_name_8.Text;
             string path1 = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\日報検索データベースクライアント\\自社物件図面\\";
@@ -325,11 +325,11 @@ namespace reins_database_client
             {
               if (!(upper == ".GIF"))
               {
-                if (!(upper == ".JPEG"))
+                if (!(upper == ".JPEG" || upper == ".JPG"))
                 {
                   if (!(upper == ".PNG"))
                   {
-                    if (upper == ".TIFF")
+                    if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_zumen_8.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
                   }
                   else
@@ -515,11 +515,11 @@ namespace reins_database_client
             {
               if (!(upper == ".GIF"))
               {
-                if (!(upper == ".JPEG"))
+                if (!(upper == ".JPEG" || upper == ".JPG"))
                 {
                   if (!(upper == ".PNG"))
                   {
-                    if (upper == ".TIFF")
+                    if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_temp_9.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
                   }
                   else
@@ -572,7 +572,7 @@ namespace reins_database_client
           }
           if (File.Exists(path1))
           {
-            if (Path.GetExtension(path1) == ".pdf")
+            if (string.Equals(Path.GetExtension(path1), ".pdf", StringComparison.OrdinalIgnoreCase))
             {
               Process.Start(path1);
             }
@@ -628,7 +628,7 @@ namespace reins_database_client
           this.txt_zumen_file_name_9.Text = Path.GetFileName(str);
           this.zumen_path_9 = str;
           this.s_zumen_path_9 = str;
-          if (Path.GetExtension(str) == ".pdf")
+          if (string.Equals(Path.GetExtension(str), ".pdf", StringComparison.OrdinalIgnoreCase))
           {
             string currentDirectory = Environment.CurrentDirectory;
             // Ghostscript below uses bare file names, so they resolve inside the app folder while
@@ -638,7 +638,7 @@ namespace reins_database_client
             GhostscriptWrapper.GeneratePageThumb("zumen_master_9.pdf", "zumen_master_9.jpg", 1, 100, 100, 0, 0);
             // "...\zumen_master_9.pdf" becomes "...\zumen_master_9.jpg", the thumbnail written on
             // the line above.
-            this.pic_zumen_9.ImageLocation = str.Replace(".pdf", ".jpg");
+            this.pic_zumen_9.ImageLocation = Path.ChangeExtension(str, ".jpg");
             Environment.CurrentDirectory = currentDirectory;
           }
           else
