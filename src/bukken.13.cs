@@ -39,7 +39,7 @@ namespace reins_database_client
 
                 // A PDF is copied byte for byte from disk, because the PictureBox holds only its
                 // thumbnail. Other drawings are re-encoded from the in-memory image.
-                if(Path.GetExtension(this.txt_zumen_file_name_9.Text) == ".pdf")
+                if(string.Equals(Path.GetExtension(this.txt_zumen_file_name_9.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string get_path = this.txt_zumen_file_name_9.Text;
                     string docfolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -122,7 +122,7 @@ namespace reins_database_client
                     string left = Path.GetExtension(sfd.FileName);
 
                     // The extension is upper-cased so ".Png" and ".png" match the same case. An
-                    // extension outside these five cases writes no file.
+                    // extension outside these cases writes no file.
                     switch(left.ToUpper())
                     {
                         case ".BMP":
@@ -131,12 +131,14 @@ namespace reins_database_client
                         case ".GIF":
                             this.pic_zumen_9.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             this.pic_zumen_9.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             this.pic_zumen_9.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             this.pic_zumen_9.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -364,12 +366,14 @@ namespace reins_database_client
                     case ".GIF":
                         this.pic_temp_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         this.pic_temp_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         this.pic_temp_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         this.pic_temp_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -418,9 +422,9 @@ namespace reins_database_client
 
                 if(File.Exists(get_path) == true)
                 {
-                    // A PDF is opened by the program Windows associates with the extension. Only
-                    // an exact ".pdf" goes this way; other files go to zumen_form.
-                    if(Path.GetExtension(get_path) == ".pdf")
+                    // A PDF is opened by the program Windows associates with the extension. A
+                    // ".pdf" in any letter case goes this way; other files go to zumen_form.
+                    if(string.Equals(Path.GetExtension(get_path), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         System.Diagnostics.Process p = System.Diagnostics.Process.Start(get_path);
                     }
@@ -493,9 +497,9 @@ namespace reins_database_client
                 this.zumen_path_10 = zumen_new_path;
                 this.s_zumen_path_10 = zumen_new_path;
 
-                // Only an extension written exactly as ".pdf" takes the thumbnail path; any other
-                // spelling is handed to the PictureBox as an image.
-                if(Path.GetExtension(zumen_new_path) == ".pdf")
+                // Only a ".pdf" extension, in any letter case, takes the thumbnail path; any other
+                // file is handed to the PictureBox as an image.
+                if(string.Equals(Path.GetExtension(zumen_new_path), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string current_dir = Environment.CurrentDirectory;
 
@@ -512,7 +516,7 @@ namespace reins_database_client
 
                     // The preview points at the JPEG, not the PDF. Example:
                     // "...\zumen_master_10.pdf" becomes "...\zumen_master_10.jpg".
-                    this.pic_zumen_10.ImageLocation = zumen_new_path.Replace(".pdf", ".jpg");
+                    this.pic_zumen_10.ImageLocation = Path.ChangeExtension(zumen_new_path, ".jpg");
 
                     // The previous working directory is put back so that later relative paths in
                     // the process resolve as before. It must run after the thumbnail has been
@@ -592,7 +596,7 @@ namespace reins_database_client
 
                 // The branch is chosen from the stored name, so a PDF drawing is saved as the PDF
                 // itself and not as its JPEG thumbnail.
-                if(Path.GetExtension(this.txt_zumen_file_name_10.Text) == ".pdf")
+                if(string.Equals(Path.GetExtension(this.txt_zumen_file_name_10.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string get_path = this.txt_zumen_file_name_10.Text;
                     string docfolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -675,12 +679,14 @@ namespace reins_database_client
                         case ".GIF":
                             this.pic_zumen_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             this.pic_zumen_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             this.pic_zumen_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             this.pic_zumen_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
