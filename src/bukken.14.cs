@@ -123,10 +123,10 @@ namespace reins_database_client
                     // method in the catch.
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_1.Text)))
                     {
-                        // The comparison is exact and case-sensitive. Only a lower-case ".pdf"
-                        // goes through the thumbnail branch; any other extension, including
-                        // ".PDF", goes to the else branch and is loaded directly.
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_1.Text)) == ".pdf")
+                        // The comparison ignores case, so ".pdf" and ".PDF" both go through the
+                        // thumbnail branch; any other extension goes to the else branch and is
+                        // loaded directly.
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_1.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             // The current working directory is saved here so it can be restored on
@@ -189,7 +189,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_2.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_2.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_2.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             // Same cache folder and working directory handling as slot 1. The
@@ -231,7 +231,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_3.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_3.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_3.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -268,7 +268,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_4.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_4.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_4.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -305,7 +305,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_5.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_5.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_5.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -342,7 +342,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_6.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_6.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_6.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -379,7 +379,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_7.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_7.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_7.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -416,7 +416,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_8.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_8.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_8.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -453,7 +453,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_9.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_9.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_9.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
@@ -490,7 +490,7 @@ namespace reins_database_client
                 {
                     if (System.IO.File.Exists(todouhuken_path + System.IO.Path.GetFileName(this.txt_zumen_file_name_10.Text)))
                     {
-                        if (System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_10.Text)) == ".pdf")
+                        if (String.Equals(System.IO.Path.GetExtension(System.IO.Path.GetFileName(this.txt_zumen_file_name_10.Text)), ".pdf", StringComparison.OrdinalIgnoreCase))
                         {
 
                             string p = Environment.CurrentDirectory;
