@@ -40,7 +40,7 @@ namespace reins_database_client
                 }
 
                 //ファイル保存ダイアログを開く。
-                if (Path.GetExtension(txt_zumen_file_name_3.Text) == ".pdf")
+                if (string.Equals(Path.GetExtension(txt_zumen_file_name_3.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string orgFilePath = txt_zumen_file_name_3.Text;
                     string personal = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -104,12 +104,14 @@ namespace reins_database_client
                         case ".GIF":
                             pic_zumen_3.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             pic_zumen_3.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             pic_zumen_3.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             pic_zumen_3.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -351,12 +353,14 @@ namespace reins_database_client
                     case ".GIF":
                         pic_temp_4.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         pic_temp_4.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         pic_temp_4.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         pic_temp_4.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -420,7 +424,7 @@ namespace reins_database_client
                 if (File.Exists(zumenFilePath))
                 {
                     //PDFの場合はPDFビューアーで開く
-                    if (Path.GetExtension(zumenFilePath) == ".pdf")
+                    if (string.Equals(Path.GetExtension(zumenFilePath), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         System.Diagnostics.Process p = System.Diagnostics.Process.Start(zumenFilePath);
                     }
@@ -493,7 +497,7 @@ namespace reins_database_client
                 s_zumen_path_4 = filePath;
 
                 //PDFの場合はサムネイル画像を作成して登録
-                if (Path.GetExtension(filePath) == ".pdf")
+                if (string.Equals(Path.GetExtension(filePath), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     //カレントディレクトリをセッションフォルダに切り替える
                     string cur_dir = System.Environment.CurrentDirectory;
@@ -504,7 +508,7 @@ namespace reins_database_client
                     GhostscriptSharp.GhostscriptWrapper.GeneratePageThumb("zumen_master_4.pdf", "zumen_master_4.jpg", 1, 100, 100, 0, 0);
 
                     //図面用登録領域に表示するイメージ登録
-                    pic_zumen_4.ImageLocation = filePath.Replace(".pdf", ".jpg");
+                    pic_zumen_4.ImageLocation = Path.ChangeExtension(filePath, ".jpg");
                     System.Environment.CurrentDirectory = cur_dir;
                 }
                 else
@@ -597,7 +601,7 @@ namespace reins_database_client
                 }
 
                 //PDFの場合は元ファイルをコピーする
-                if (Path.GetExtension(txt_zumen_file_name_4.Text) == ".pdf")
+                if (string.Equals(Path.GetExtension(txt_zumen_file_name_4.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string srcPath = txt_zumen_file_name_4.Text;
                     string personalDir = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -662,12 +666,14 @@ namespace reins_database_client
                         case ".GIF":
                             pic_zumen_4.Image.Save(imageDialog.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             pic_zumen_4.Image.Save(imageDialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             pic_zumen_4.Image.Save(imageDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             pic_zumen_4.Image.Save(imageDialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
