@@ -41,9 +41,9 @@ namespace reins_database_client
                     return;
                 }
 
-                // The comparison is case-sensitive, so only a name ending in lowercase ".pdf"
-                // takes this branch. Anything else is saved from the displayed image.
-                if (System.IO.Path.GetExtension(txt_zumen_file_name_6.Text) == ".pdf")
+                // The comparison ignores case, so a name ending in ".pdf" or ".PDF" takes this
+                // branch. Anything else is saved from the displayed image.
+                if (string.Equals(System.IO.Path.GetExtension(txt_zumen_file_name_6.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     var original_file_path = txt_zumen_file_name_6.Text;
 
@@ -122,7 +122,7 @@ namespace reins_database_client
                     sfd.Dispose();
 
                     var extension = System.IO.Path.GetExtension(sfd.FileName);
-                    // The extension is upper-cased so the match ignores case. Only these five
+                    // The extension is upper-cased so the match ignores case. Only these
                     // extensions write a file.
                     switch (extension.ToUpper())
                     {
@@ -132,12 +132,14 @@ namespace reins_database_client
                         case ".GIF":
                             pic_zumen_6.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             pic_zumen_6.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             pic_zumen_6.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             pic_zumen_6.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -393,7 +395,7 @@ namespace reins_database_client
                 sfd.Dispose();
 
                 var extension = System.IO.Path.GetExtension(sfd.FileName);
-                // Only these five upper-cased extensions produce a file; the match ignores case.
+                // Only these upper-cased extensions produce a file; the match ignores case.
                 switch (extension.ToUpper())
                 {
                     case ".BMP":
@@ -402,12 +404,14 @@ namespace reins_database_client
                     case ".GIF":
                         pic_temp_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         pic_temp_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         pic_temp_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         pic_temp_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -477,9 +481,9 @@ namespace reins_database_client
 
                 if (System.IO.File.Exists(file_path))
                 {
-                    // This is a case-sensitive test. A PDF whose extension is not lowercase goes
-                    // to zumen_form instead.
-                    if (System.IO.Path.GetExtension(file_path) == ".pdf")
+                    // The test ignores case, so a ".PDF" file opens in the shell too; other files
+                    // go to zumen_form.
+                    if (string.Equals(System.IO.Path.GetExtension(file_path), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         // Process.Start with a file path opens it in whatever application the
                         // shell associates with the extension. The returned process is not used
@@ -561,9 +565,10 @@ namespace reins_database_client
 
                 s_zumen_path_7 = file_path;
 
-                // Only a lowercase ".pdf" extension gets a thumbnail. Other files are shown
-                // directly.
-                if (System.IO.Path.GetExtension(file_path) == ".pdf")
+                // Only a ".pdf" extension, in any letter case, gets a thumbnail. Other files are
+                // shown directly.
+                if (string.Equals(System.IO.Path.GetExtension(file_path), ".pdf",
+                    StringComparison.OrdinalIgnoreCase))
                 {
                     var current_path = System.Environment.CurrentDirectory;
 
@@ -580,9 +585,8 @@ namespace reins_database_client
                         "zumen_master_7.pdf", "zumen_master_7.jpg", 1, 100, 100, 0, 0);
 
                     // This shows the thumbnail, not the PDF. For example, ...\zumen_master_7.pdf
-                    // becomes ...\zumen_master_7.jpg. Replace changes every ".pdf" in the string,
-                    // not just the extension.
-                    this.pic_zumen_7.ImageLocation = file_path.Replace(".pdf", ".jpg");
+                    // becomes ...\zumen_master_7.jpg. Only the extension is changed.
+                    this.pic_zumen_7.ImageLocation = System.IO.Path.ChangeExtension(file_path, ".jpg");
                     // This puts back the caller's current directory so later relative paths
                     // resolve as before.
                     System.Environment.CurrentDirectory = current_path;
@@ -673,9 +677,9 @@ namespace reins_database_client
                     return;
                 }
 
-                // The case-sensitive ".pdf" test decides between copying the file and re-encoding
+                // The ".pdf" test, which ignores case, decides between copying the file and re-encoding
                 // the image.
-                if (System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text) == ".pdf")
+                if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     var original_file_path = this.txt_zumen_file_name_7.Text;
 
@@ -758,12 +762,14 @@ namespace reins_database_client
                         case ".GIF":
                             pic_zumen_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             pic_zumen_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             pic_zumen_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             pic_zumen_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
