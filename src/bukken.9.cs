@@ -354,7 +354,7 @@ namespace reins_database_client {
                 string strExt;
                 strExt = System.IO.Path.GetExtension(d.FileName);
 
-                // Only the five extensions listed below are written. ToUpper makes the match
+                // Only the extensions listed below are written. ToUpper makes the match
                 // case-insensitive, so "Front.Png" is saved as PNG.
                 switch (strExt.ToUpper()) {
                     case ".BMP":
@@ -364,12 +364,14 @@ namespace reins_database_client {
                         pic_temp_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
                     case ".JPEG":
+                    case ".JPG":
                         pic_temp_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         pic_temp_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
                     case ".TIFF":
+                    case ".TIF":
                         pic_temp_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
                 }
@@ -436,12 +438,11 @@ namespace reins_database_client {
                 if (System.IO.File.Exists(strFName)) {
 
                     // 指定した図面がPDFの場合
-                    if (System.IO.Path.GetExtension(strFName) == ".pdf") {
+                    if (string.Equals(System.IO.Path.GetExtension(strFName), ".pdf", StringComparison.OrdinalIgnoreCase)) {
                         // 既定のアプリケーションで表示させる
                         System.Diagnostics.Process prc;
-                        // The comparison is exact and case-sensitive, so only a lower-case ".pdf"
-                        // goes to the associated viewer through the shell. Any other extension,
-                        // including ".PDF", opens in zumen_form. The started process is not waited
+                        // The comparison ignores case, so ".pdf" and ".PDF" go to the associated
+                        // viewer through the shell. Any other extension opens in zumen_form. The started process is not waited
                         // for.
                         prc = System.Diagnostics.Process.Start(strFName);
 
@@ -539,7 +540,7 @@ namespace reins_database_client {
                 s_zumen_path_1 = strFName;
 
                 // PDFファイルの場合
-                if (System.IO.Path.GetExtension(strFName) == ".pdf") {
+                if (string.Equals(System.IO.Path.GetExtension(strFName), ".pdf", StringComparison.OrdinalIgnoreCase)) {
 
                     // カレントディレクトリを退避
                     string s;
@@ -552,17 +553,17 @@ namespace reins_database_client {
                     System.Environment.CurrentDirectory = strMyDocumentFolder;
 
                     // With the current directory switched, this relative name lands in the working
-                    // folder. Because this branch is only taken for a lower-case ".pdf" extension,
-                    // it is the same file strFName already points to. The thumbnail written next
+                    // folder. Because file names are not case-sensitive, this is the same file
+                    // strFName already points to. The thumbnail written next
                     // to it as zumen_master_1.jpg is what the picture box then shows, found by
-                    // swapping ".pdf" for ".jpg" in strFName.
+                    // changing the extension of strFName to ".jpg".
                     System.IO.File.Copy(d.FileName, "zumen_master_1.pdf", true);
 
                     // サムネイルを作成する
                     GhostscriptSharp.GhostscriptWrapper.GeneratePageThumb("zumen_master_1.pdf", "zumen_master_1.jpg", 1, 100, 100, 0, 0);
 
                     // サムネイルを表示する
-                    pic_zumen_1.ImageLocation = strFName.Replace(".pdf", ".jpg");
+                    pic_zumen_1.ImageLocation = System.IO.Path.ChangeExtension(strFName, ".jpg");
 
                     // カレントディレクトリを元に戻す
                     System.Environment.CurrentDirectory = s;
@@ -658,7 +659,7 @@ namespace reins_database_client {
                 }
 
                 // 物件図面がPDFファイルの場合
-                if (System.IO.Path.GetExtension(this.txt_zumen_file_name_1.Text) == ".pdf") {
+                if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_1.Text), ".pdf", StringComparison.OrdinalIgnoreCase)) {
 
                     // 初期値として図面ファイル名を指定
                     string strFName;
@@ -762,7 +763,7 @@ namespace reins_database_client {
                     string strExt;
                     strExt = System.IO.Path.GetExtension(d.FileName);
 
-                    // This uses the same case-insensitive five-extension match as the photo
+                    // This uses the same case-insensitive extension match as the photo
                     // download.
                     switch (strExt.ToUpper()) {
                         case ".BMP":
@@ -772,12 +773,14 @@ namespace reins_database_client {
                             pic_zumen_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
                         case ".JPEG":
+                        case ".JPG":
                             pic_zumen_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             pic_zumen_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
                         case ".TIFF":
+                        case ".TIF":
                             pic_zumen_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
                     }
@@ -1050,7 +1053,7 @@ namespace reins_database_client {
                 string strExt;
                 strExt = System.IO.Path.GetExtension(d.FileName);
 
-                // This uses the same case-insensitive match on five extensions as slot 1; the
+                // This uses the same case-insensitive match on extensions as slot 1; the
                 // image is re-encoded rather than copied.
                 switch (strExt.ToUpper()) {
                     case ".BMP":
@@ -1060,12 +1063,14 @@ namespace reins_database_client {
                         pic_temp_2.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
                     case ".JPEG":
+                    case ".JPG":
                         pic_temp_2.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         pic_temp_2.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
                     case ".TIFF":
+                    case ".TIF":
                         pic_temp_2.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
                 }
