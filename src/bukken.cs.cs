@@ -242,7 +242,7 @@ namespace reins_database_client
                             // saved position is reapplied only when a row matching r4_bukken_no is
                             // found. Otherwise the grid keeps whatever position the rebinding
                             // left.
-                            Dgv_Itiran.FirstDisplayedScrollingRowIndex = Indexrow;
+                            Dgv_Itiran.FirstDisplayedScrollingRowIndex = Math.Min(Indexrow, Dgv_Itiran.RowCount - 1);
                             if (Dgv_Itiran.Rows[i].Displayed == false)
                             {
                                 Dgv_Itiran.FirstDisplayedScrollingRowIndex = i;
