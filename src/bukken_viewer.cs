@@ -38,9 +38,9 @@ namespace reins_database_client
                     return;
                 }
 
-                // Only a lower-case ".pdf" extension takes the copy branch; any other name, ".PDF"
-                // included, is re-encoded from the image held by the picture box.
-                if (System.IO.Path.GetExtension(this.txt_zumen_file_name_6.Text) == ".pdf")
+                // A ".pdf" extension in any letter case takes the copy branch; any other name is
+                // re-encoded from the image held by the picture box.
+                if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_6.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string zumen_file_name = this.txt_zumen_file_name_6.Text;
                     string app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -130,7 +130,7 @@ namespace reins_database_client
                     dialog.Dispose();
 
                     string ext = System.IO.Path.GetExtension(dialog.FileName);
-                    // The extension is upper-cased so ".png" and ".PNG" both match; only the five
+                    // The extension is upper-cased so ".png" and ".PNG" both match; only the
                     // listed extensions write a file.
                     switch (ext.ToUpper())
                     {
@@ -140,12 +140,14 @@ namespace reins_database_client
                         case ".GIF":
                             this.pic_zumen_6.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             this.pic_zumen_6.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             this.pic_zumen_6.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             this.pic_zumen_6.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -295,12 +297,14 @@ namespace reins_database_client
                     case ".GIF":
                         this.pic_temp_7.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         this.pic_temp_7.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         this.pic_temp_7.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         this.pic_temp_7.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -367,9 +371,9 @@ namespace reins_database_client
 
                 if (System.IO.File.Exists(image_name))
                 {
-                    // Case-sensitive check, so only files ending in lower-case ".pdf" go to the
+                    // The check ignores case, so files ending in ".pdf" or ".PDF" go to the
                     // external reader.
-                    if (System.IO.Path.GetExtension(image_name) == ".pdf")
+                    if (string.Equals(System.IO.Path.GetExtension(image_name), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         // Process.Start hands the file to the shell, which launches the reader
                         // registered for PDF; this form does not wait for it.
@@ -425,7 +429,7 @@ namespace reins_database_client
 
                 // The branch is chosen from the stored file name, not from the file on disk, so
                 // the stored extension must match the real content.
-                if (System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text) == ".pdf")
+                if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     string zumen_file_name = this.txt_zumen_file_name_7.Text;
                     string app_data_folder = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -512,12 +516,14 @@ namespace reins_database_client
                         case ".GIF":
                             this.pic_zumen_7.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                             break;
+                        case ".JPG":
                         case ".JPEG":
                             this.pic_zumen_7.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                             break;
                         case ".PNG":
                             this.pic_zumen_7.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
                             break;
+                        case ".TIF":
                         case ".TIFF":
                             this.pic_zumen_7.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
@@ -653,12 +659,14 @@ namespace reins_database_client
                     case ".GIF":
                         this.pic_temp_8.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
                         break;
+                    case ".JPG":
                     case ".JPEG":
                         this.pic_temp_8.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
                     case ".PNG":
                         this.pic_temp_8.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
+                    case ".TIF":
                     case ".TIFF":
                         this.pic_temp_8.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
@@ -722,8 +730,8 @@ namespace reins_database_client
 
                 if (System.IO.File.Exists(image_name))
                 {
-                    // Lower-case ".pdf" only, as in the other handlers.
-                    if (System.IO.Path.GetExtension(image_name) == ".pdf")
+                    // ".pdf" in any letter case, as in the other handlers.
+                    if (string.Equals(System.IO.Path.GetExtension(image_name), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         System.Diagnostics.Process pdf_proc = System.Diagnostics.Process.Start(image_name);
                     }
