@@ -65,15 +65,26 @@ namespace reins_database_client
 			// logical record, which may span several physical lines.
 			parser.HasFieldsEnclosedInQuotes = true;		// enclosed in double-quote = true
 			parser.TrimWhiteSpace = true;					// trim space = true
-			while (!parser.EndOfData)
+			try
 			{
-				// 行を読み込み、フィールドの配列を返す
-				String[] w_fields = parser.ReadFields();
-				w_csv_data.Add(w_fields);
+				while (!parser.EndOfData)
+				{
+					// 行を読み込み、フィールドの配列を返す
+					String[] w_fields = parser.ReadFields();
+					w_csv_data.Add(w_fields);
+				}
 			}
-			// The parser is closed before validation so the file is not held open while message
-			// boxes wait for the user.
-			parser.Close();
+			catch (MalformedLineException ex)
+			{
+				MessageBox.Show(this,ex.Message,"エラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return;
+			}
+			finally
+			{
+				// The parser is closed before validation so the file is not held open while message
+				// boxes wait for the user.
+				parser.Close();
+			}
 
 			// ファイルにデータが存在しない場合
 			if (w_csv_data.Count == 0)
