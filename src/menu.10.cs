@@ -157,7 +157,7 @@ namespace reins_database_client
 
             sheet.SetSettings(WorksheetSettings.View_ShowHeaders, false);
             sheet.SetSettings(WorksheetSettings.Behavior_MouseWheelToScroll, true);
-            sheet.Resize(sheet.MaxContentRow, sheet.MaxContentCol + 1);
+            sheet.Resize(sheet.MaxContentRow + 1, sheet.MaxContentCol + 1);
 
             // An empty sheet is logged as "データなし" and returns false. A failed log write is
             // reported but does not change the result.
