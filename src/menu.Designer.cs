@@ -240,6 +240,7 @@ namespace reins_database_client
                             }
                     }
                 }
+                function_return_value = true;
             }
             catch (System.Exception ex)
             {
@@ -285,6 +286,7 @@ namespace reins_database_client
                 }
                 lst_bukken_syumoku_count = MyDs.Tables[0].Rows.Count;
 
+                function_return_value = true;
                 return function_return_value;
             }
             catch (System.Exception ex)
