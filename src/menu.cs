@@ -190,10 +190,9 @@ namespace reins_database_client
         #region オンライン環境構築機能
 
         // 文字コード
-        Encoding ecUni = Encoding.GetEncoding("utf-16"); //Unicode
         /// <summary>
-        /// Shift-JIS is the wire encoding in both directions. Received bytes are converted to
-        /// UTF-16 before GetString.
+        /// Shift-JIS is the wire encoding in both directions. Received bytes are decoded with a
+        /// decoder that keeps state across reads, so a character split between two reads comes whole.
         /// </summary>
         Encoding ecSjis = Encoding.GetEncoding("shift-jis"); //SJIS  
 
@@ -201,6 +200,7 @@ namespace reins_database_client
         TcpClient server = null;
         TcpListener listener = null;
         Thread threadServer = null;
+        volatile bool serverClosing = false;
 
         // Clientリスナー
         TcpClient client = null;
@@ -270,6 +270,7 @@ namespace reins_database_client
 
                 // Each start runs a new thread that accepts exactly one client. After that client
                 // leaves, RestartServer stops and starts again to accept the next one.
+                serverClosing = false;
                 threadServer = new Thread(new ThreadStart(ServerListen));
                 threadServer.Start();
 
@@ -295,7 +296,7 @@ namespace reins_database_client
             // 別スレッド中のオブジェクトを操作
             this.textBoxLog.BeginInvoke(new dlgWriteText(WriteLog), new object[] { "クライアントが接続しました。" });
 
-            picIndicator.BackColor = Color.LightGreen;
+            this.BeginInvoke((Action)(() => { picIndicator.BackColor = Color.LightGreen; }));
 
             // クライアントからデータを受信
             NetworkStream ns = server.GetStream();
@@ -303,6 +304,7 @@ namespace reins_database_client
             // long message reaches WriteReadText as several fragments. This is why the JSON
             // markers are collected across calls.
             byte[] bytes = new byte[1000];
+            Decoder sjisDecoder = ecSjis.GetDecoder();
 
             dlgWriteText setStringDelegate = new dlgWriteText(WriteReadText);
             while (true)
@@ -333,8 +335,9 @@ namespace reins_database_client
                         }
 
                         // データを文字列に変換して表示
-                        byte[] cnvBytes = System.Text.Encoding.Convert(ecSjis, ecUni, rcvBytes);
-                        string rcvMsg = ecUni.GetString(cnvBytes);
+                        char[] rcvChars = new char[ecSjis.GetMaxCharCount(resSize)];
+                        int charCount = sjisDecoder.GetChars(rcvBytes, 0, resSize, rcvChars, 0);
+                        string rcvMsg = new string(rcvChars, 0, charCount);
 
                         // 別スレッド中のオブジェクトを操作
                         this.textBoxWrite.Invoke(setStringDelegate, new[] { rcvMsg });
@@ -349,6 +352,8 @@ namespace reins_database_client
                 {
 
                     //エラーの場合ループを抜ける
+                    if (serverClosing)
+                        break;
                     disp_ExceptionError(ex);
                     // StartSock runs later on the UI thread and reads radioServer at that time, so
                     // it restarts in whichever mode is then selected.
@@ -390,6 +395,7 @@ namespace reins_database_client
             // クライアントからデータを受信
             NetworkStream ns = client.GetStream();
             byte[] bytes = new byte[1000];
+            Decoder sjisDecoder = ecSjis.GetDecoder();
 
             dlgWriteText setStringDelegate = new dlgWriteText(WriteReadText);
             while (true)
@@ -417,8 +423,9 @@ namespace reins_database_client
                         }
 
                         // データを文字列に変換して表示
-                        byte[] cnvBytes = System.Text.Encoding.Convert(ecSjis, ecUni, rcvBytes);
-                        string rcvMsg = ecUni.GetString(cnvBytes);
+                        char[] rcvChars = new char[ecSjis.GetMaxCharCount(resSize)];
+                        int charCount = sjisDecoder.GetChars(rcvBytes, 0, resSize, rcvChars, 0);
+                        string rcvMsg = new string(rcvChars, 0, charCount);
 
                         // 別スレッド中のオブジェクトを操作
                         this.textBoxWrite.Invoke(setStringDelegate, new[] { rcvMsg });
@@ -480,10 +487,13 @@ namespace reins_database_client
         /// </summary>
         private void CloseServer()
         {
-            if (server != null && server.Connected)
+            serverClosing = true;
+            if (server != null)
                 server.Close();
             if (threadServer != null)
                 threadServer.Abort();
+            if (listener != null)
+                listener.Stop();
             picIndicator.BackColor = Color.Navy;
             WriteLog("サーバーが閉じられました。");
         }
@@ -745,8 +755,14 @@ namespace reins_database_client
             }
             else if (ex.Message.IndexOf("転送接続") >= 0)
             {
-                this.Invoke((Action)(() => { WriteLog("サーバーとの接続が一時的に切断された可能性があります。"); }));
-                this.Invoke((Action)(() => { MessageBox.Show("サーバーとの接続が一時的に切断された可能性があります。\r\n現在も切断状態の場合は、「サーバーへ再接続」を実行しください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand); }));
+                try
+                {
+                    this.Invoke((Action)(() => { WriteLog("サーバーとの接続が一時的に切断された可能性があります。"); }));
+                    this.Invoke((Action)(() => { MessageBox.Show("サーバーとの接続が一時的に切断された可能性があります。\r\n現在も切断状態の場合は、「サーバーへ再接続」を実行しください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand); }));
+                }
+                catch
+                {
+                }
             }
             else if (ex.Message.IndexOf("接続済みの呼び出し先が一定の時間を過ぎても正しく応答しなかったため") >= 0)
             {
