@@ -78,7 +78,7 @@ namespace reins_database_client
         #region "入力チェック"
         /// <summary>
         /// Checks run in order, and the first failing field gets the message and the focus.
-        /// int.Parse on the port runs only after IsNumeric has passed.
+        /// long.Parse on the port runs only after IsNumeric has passed.
         /// </summary>
         private bool Nyuryoku_Check()
         {
@@ -106,9 +106,9 @@ namespace reins_database_client
                 txt_listen_port.Focus();
                 return false;
             }
-            else if (int.Parse(txt_listen_port.Text) < 1000)
+            else if (long.Parse(txt_listen_port.Text) < 1000 || long.Parse(txt_listen_port.Text) > 65535)
             {
-                MessageBox.Show("ポート番号には1000以上の数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("ポート番号には1000以上65535以下の数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txt_listen_port.Focus();
                 return false;
             }
