@@ -67,8 +67,8 @@ namespace reins_database_client
                 string Ext = Path.GetExtension(saveFileDialog1.FileName);
 
                 // The output format follows the extension of the chosen name, compared in upper
-                // case, so ".png" and ".PNG" take the same branch. An extension outside these five
-                // matches no case.
+                // case, so ".png" and ".PNG" take the same branch. An extension outside these matches no
+                // case.
                 switch (Ext.ToUpper())
                 {
                     case ".BMP":
@@ -85,6 +85,7 @@ namespace reins_database_client
                             break;
                         }
 
+                    case ".JPG":
                     case ".JPEG":
                         {
                             pic_temp_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -97,6 +98,7 @@ namespace reins_database_client
                             break;
                         }
 
+                    case ".TIF":
                     case ".TIFF":
                         {
                             pic_temp_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -154,7 +156,7 @@ namespace reins_database_client
                 {
                     // PDFs open in the program the shell associates with the extension. Other
                     // formats open in the modal zumen_form.
-                    if (Path.GetExtension(fimage) == ".pdf")
+                    if (string.Equals(Path.GetExtension(fimage), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         System.Diagnostics.Process.Start(fimage);
                     }
@@ -229,7 +231,7 @@ namespace reins_database_client
                 zumen_path_5 = temp;
                 s_zumen_path_5 = temp;
 
-                if (Path.GetExtension(temp) == ".pdf")
+                if (string.Equals(Path.GetExtension(temp), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     var currentDir = Environment.CurrentDirectory;
 
@@ -248,9 +250,8 @@ namespace reins_database_client
                     
                     // Points the preview at the thumbnail. For example,
                     // ...\日報検索データベースクライアント\zumen_master_5.pdf becomes
-                    // ...\日報検索データベースクライアント\zumen_master_5.jpg. Replace swaps every ".pdf"
-                    // occurrence in the path.
-                    pic_zumen_5.ImageLocation = temp.Replace(".pdf", ".jpg");
+                    // ...\日報検索データベースクライアント\zumen_master_5.jpg. Only the extension is changed.
+                    pic_zumen_5.ImageLocation = Path.ChangeExtension(temp, ".jpg");
 
                     Environment.CurrentDirectory = currentDir;
                 }
@@ -334,7 +335,7 @@ namespace reins_database_client
                 // A PDF drawing is exported as the original file, since the picture box only holds
                 // its page-1 thumbnail. Image drawings are re-encoded from the picture box
                 // instead.
-                if (Path.GetExtension(txt_zumen_file_name_5.Text) == ".pdf")
+                if (string.Equals(Path.GetExtension(txt_zumen_file_name_5.Text), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     var fimage = txt_zumen_file_name_5.Text;
                     var fdir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\日報検索データベースクライアント\自社物件図面\";
@@ -409,6 +410,7 @@ namespace reins_database_client
                                 break;
                             }
 
+                        case ".JPG":
                         case ".JPEG":
                             {
                                 pic_zumen_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -421,6 +423,7 @@ namespace reins_database_client
                                 break;
                             }
 
+                        case ".TIF":
                         case ".TIFF":
                             {
                                 pic_zumen_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -624,7 +627,7 @@ namespace reins_database_client
                 saveFileDialog1.Dispose();
                 string Ext = Path.GetExtension(saveFileDialog1.FileName);
 
-                // The comparison is upper case, and only these five extensions produce a file.
+                // The comparison is upper case, and only these extensions produce a file.
                 switch (Ext.ToUpper())
                 {
                     case ".BMP":
@@ -639,6 +642,7 @@ namespace reins_database_client
                             break;
                         }
 
+                    case ".JPG":
                     case ".JPEG":
                         {
                             pic_temp_6.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -651,6 +655,7 @@ namespace reins_database_client
                             break;
                         }
 
+                    case ".TIF":
                     case ".TIFF":
                         {
                             pic_temp_6.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -700,7 +705,7 @@ namespace reins_database_client
                 if (File.Exists(fimage))
                 {
                     // PDFs go to the shell's associated program; other formats open in zumen_form.
-                    if (Path.GetExtension(fimage) == ".pdf")
+                    if (string.Equals(Path.GetExtension(fimage), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         System.Diagnostics.Process.Start(fimage);
                     }
@@ -765,7 +770,7 @@ namespace reins_database_client
                 zumen_path_6 = temp;
                 s_zumen_path_6 = temp;
 
-                if (Path.GetExtension(temp) == ".pdf")
+                if (string.Equals(Path.GetExtension(temp), ".pdf", StringComparison.OrdinalIgnoreCase))
                 {
                     var currentDir = Environment.CurrentDirectory;
 
@@ -780,7 +785,7 @@ namespace reins_database_client
                     
                     // For example, ...\zumen_master_6.pdf becomes ...\zumen_master_6.jpg, the
                     // thumbnail just generated.
-                    pic_zumen_6.ImageLocation = temp.Replace(".pdf", ".jpg");
+                    pic_zumen_6.ImageLocation = Path.ChangeExtension(temp, ".jpg");
 
                     Environment.CurrentDirectory = currentDir;
                 }

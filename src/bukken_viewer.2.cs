@@ -116,7 +116,7 @@ namespace reins_database_client
             {
                 return;
             }
-            if (Path.GetExtension(path) == ".pdf")
+            if (string.Equals(Path.GetExtension(path), ".pdf", StringComparison.OrdinalIgnoreCase))
             {
                 string jpg = old_app_data_folder + "viewer_" + pic.Name + ".jpg";
                 GhostscriptSharp.GhostscriptWrapper.GeneratePageThumb(path, jpg, 1, 100, 100);//jpgファイル出力

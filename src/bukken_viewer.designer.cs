@@ -29,7 +29,7 @@ namespace reins_database_client
 				
 				//PDFの場合は保存ダイアログを表示し、ファイルをコピーする。
 				//それ以外は図面を表示するコントロールから指定された形式で保存する。
-				if (System.IO.Path.GetExtension(this.txt_zumen_file_name_4.Text) == ".pdf")
+				if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_4.Text), ".pdf", System.StringComparison.OrdinalIgnoreCase))
 				{
 					//PDFの場合
 					//図面のファイル名
@@ -127,6 +127,7 @@ namespace reins_database_client
 							//GIF
 							this.pic_zumen_4.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
 							break;
+						case ".JPG":
 						case ".JPEG":
 							//JPEG
 							this.pic_zumen_4.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -135,6 +136,7 @@ namespace reins_database_client
 							//PNG
 							this.pic_zumen_4.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
 							break;
+						case ".TIF":
 						case ".TIFF":
 							//TIFF
 							this.pic_zumen_4.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -268,6 +270,7 @@ namespace reins_database_client
 						//GIF
 						this.pic_temp_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
 						break;
+					case ".JPG":
 					case ".JPEG":
 						//JPEG
 						this.pic_temp_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -276,6 +279,7 @@ namespace reins_database_client
 						//PNG
 						this.pic_temp_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
 						break;
+					case ".TIF":
 					case ".TIFF":
 						//TIFF
 						this.pic_temp_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -340,7 +344,7 @@ namespace reins_database_client
 				{
 					//PDFの場合はPDFファイルを開く
 					//それ以外は図面を大きく表示する。
-					if (System.IO.Path.GetExtension(sourceFileName_5) == ".pdf")
+					if (string.Equals(System.IO.Path.GetExtension(sourceFileName_5), ".pdf", System.StringComparison.OrdinalIgnoreCase))
 					{
 						System.Diagnostics.Process p = System.Diagnostics.Process.Start(sourceFileName_5);
 					}
@@ -390,7 +394,7 @@ namespace reins_database_client
 				
 				//PDFの場合は保存ダイアログを表示し、ファイルをコピーする。
 				//それ以外は図面を表示するコントロールから指定された形式で保存する。
-				if (System.IO.Path.GetExtension(this.txt_zumen_file_name_5.Text) == ".pdf")
+				if (string.Equals(System.IO.Path.GetExtension(this.txt_zumen_file_name_5.Text), ".pdf", System.StringComparison.OrdinalIgnoreCase))
 				{
 					//PDFの場合
 					//図面のファイル名
@@ -488,6 +492,7 @@ namespace reins_database_client
 							//GIF
 							this.pic_zumen_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
 							break;
+						case ".JPG":
 						case ".JPEG":
 							//JPEG
 							this.pic_zumen_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -496,6 +501,7 @@ namespace reins_database_client
 							//PNG
 							this.pic_zumen_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
 							break;
+						case ".TIF":
 						case ".TIFF":
 							//TIFF
 							this.pic_zumen_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -629,6 +635,7 @@ namespace reins_database_client
 						//GIF
 						this.pic_temp_6.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Gif);
 						break;
+					case ".JPG":
 					case ".JPEG":
 						//JPEG
 						this.pic_temp_6.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -637,6 +644,7 @@ namespace reins_database_client
 						//PNG
 						this.pic_temp_6.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Png);
 						break;
+					case ".TIF":
 					case ".TIFF":
 						//TIFF
 						this.pic_temp_6.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -701,7 +709,7 @@ namespace reins_database_client
 				{
 					//PDFの場合はPDFファイルを開く
 					//それ以外は図面を大きく表示する。
-					if (System.IO.Path.GetExtension(sourceFileName_6) == ".pdf")
+					if (string.Equals(System.IO.Path.GetExtension(sourceFileName_6), ".pdf", System.StringComparison.OrdinalIgnoreCase))
 					{
 						System.Diagnostics.Process p = System.Diagnostics.Process.Start(sourceFileName_6);
 					}
