@@ -59,17 +59,23 @@ namespace reins_database_client
             // spaces.
             parser.TrimWhiteSpace = true;
 
-            while (!parser.EndOfData)
+            try
             {
-                // Each line becomes one string[] of its own length; rows are not padded or cut
-                // here. A line the parser cannot read throws MalformedLineException, which this
-                // method does not catch.
-                string[] row = parser.ReadFields();
-                csvData.Add(row);
+                while (!parser.EndOfData)
+                {
+                    // Each line becomes one string[] of its own length; rows are not padded or cut
+                    // here. A line the parser cannot read throws MalformedLineException, which this
+                    // method does not catch.
+                    string[] row = parser.ReadFields();
+                    csvData.Add(row);
+                }
             }
-
-            // Releases the file once all lines are held in csvData, before validation or logging.
-            parser.Close();
+            finally
+            {
+                // Releases the file once all lines are held in csvData, before validation or
+                // logging, and also when a line could not be read.
+                parser.Close();
+            }
 
             // The parser skips blank lines, so a zero-byte file and a file of only blank lines
             // both count as having no data.
