@@ -77,12 +77,14 @@ namespace SmartConnectServer
             Console.WriteLine("client connected " + c.Client.RemoteEndPoint);
             var ns = c.GetStream();
             var buf = new byte[1000];
+            var decoder = sjis.GetDecoder();   // a character split between two reads comes whole
             try
             {
                 int n;
                 while ((n = ns.Read(buf, 0, buf.Length)) > 0)
                 {
-                    string text = sjis.GetString(buf, 0, n);
+                    var chars = new char[sjis.GetMaxCharCount(n)];
+                    string text = new string(chars, 0, decoder.GetChars(buf, 0, n, chars, 0));
                     Console.WriteLine("recv " + text);
                     if (text.Contains("[CHK_FOLDER]"))
                     {
