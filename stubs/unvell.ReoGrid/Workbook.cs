@@ -118,11 +118,16 @@ namespace unvell.ReoGrid
             Settings = value ? Settings | settings : Settings & ~settings;
         }
 
-        /// <summary>Sets the grid's row and column counts; the cells and their content stay.</summary>
+        /// <summary>Sets the grid's row and column counts; as in the component, the cells past them are dropped.</summary>
         public void Resize(int rows, int cols)
         {
             this.rows = rows;
             this.cols = cols;
+            foreach (var c in cells.Values.Where(c => c.Row >= rows || c.Column >= cols).ToList())
+                cells.Remove(((long)c.Row << 32) | (uint)c.Column);
+            var content = cells.Values.Where(c => c.Data != null || c.Formula != null).ToList();
+            MaxContentRow = content.Count == 0 ? 0 : content.Max(c => c.Row);
+            MaxContentCol = content.Count == 0 ? 0 : content.Max(c => c.Column);
         }
 
         internal void Set(int row, int col, object value, string formula)
