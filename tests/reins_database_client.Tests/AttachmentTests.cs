@@ -35,6 +35,7 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
         Directory.CreateDirectory(AppData);
         Directory.CreateDirectory(dir);
         Pdf(Path.Combine(dir, "plan.pdf"));
+        Pdf(Path.Combine(dir, "PLAN2.PDF"));
         Png(Path.Combine(dir, "a.png"), 64, 48);
         Png(Path.Combine(dir, "b.png"), 32, 24);
         m = new menu();
@@ -62,11 +63,13 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
         {
             Insert(f, "btn_temp_insert_1", "a.png");
             Insert(f, "btn_zumen_insert_2", "plan.pdf");
+            Insert(f, "btn_zumen_insert_3", "PLAN2.PDF");
             Assert.Equal("temp_master_1.png", Field<TextBox>(f, "txt_file_name_1").Text);
             Assert.Equal("zumen_master_2.pdf", Field<TextBox>(f, "txt_zumen_file_name_2").Text);
             Assert.Equal(new Size(64, 48), Loaded(Field<PictureBox>(f, "pic_temp_1")));
             Assert.Equal(AppData + "zumen_master_2.jpg", Field<PictureBox>(f, "pic_zumen_2").ImageLocation);
             Assert.Equal(new Size(826, 1169), Loaded(Field<PictureBox>(f, "pic_zumen_2")));
+            Assert.Equal(AppData + "zumen_master_3.jpg", Field<PictureBox>(f, "pic_zumen_3").ImageLocation);   // upper-case .PDF too
         }
     }
 
@@ -152,17 +155,19 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
             Save(f);
             Loaded(Field<PictureBox>(f, "pic_temp_1"));
             Loaded(Field<PictureBox>(f, "pic_zumen_1"));
-            string pdf = Path.Combine(dir, "保存", "図面.pdf"), jpeg = Path.Combine(dir, "保存", "写真.jpeg");
+            string pdf = Path.Combine(dir, "保存", "図面.pdf"), jpeg = Path.Combine(dir, "保存", "写真.jpeg"), jpg = Path.Combine(dir, "保存", "写真.jpg");
             Directory.CreateDirectory(Path.GetDirectoryName(pdf));
             Assert.Equal(new[] { "図面をダウンロードします。\r\nよろしいですか？", "図面をダウンロードしました。" },
                 Run(() => Press(f, "btn_zumen_download_1"), d => ChooseFile(d, pdf)));
             Run(() => Press(f, "btn_temp_download_1"), d => ChooseFile(d, jpeg));
+            Run(() => Press(f, "btn_temp_download_1"), d => ChooseFile(d, jpg));   // the short extension too
             Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "plan.pdf")), File.ReadAllBytes(pdf));
-            using (var img = Image.FromFile(jpeg))
-            {
-                Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, img.RawFormat);
-                Assert.Equal(new Size(64, 48), img.Size);
-            }
+            foreach (var file in new[] { jpeg, jpg })
+                using (var img = Image.FromFile(file))
+                {
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, img.RawFormat);
+                    Assert.Equal(new Size(64, 48), img.Size);
+                }
         }
     }
 

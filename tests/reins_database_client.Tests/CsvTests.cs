@@ -54,9 +54,11 @@ public class CsvTests : IDisposable
         var bad = Header(); bad[5] = "成約日";
         File.WriteAllText(Path.Combine(dir, "bad.csv"), Line(bad) + Line(Row("売物件", "土地", "100000000001", "1500")), Cp932);
         File.WriteAllText(Path.Combine(dir, "empty.csv"), "");
+        File.WriteAllText(Path.Combine(dir, "broken.csv"), "\"a\"b,c\r\n", Cp932);
 
         Assert.Contains("このファイルは物件詳細データではないため、\r\n取り込むことができませんでした。", CsvInput("bad.csv"));
         Assert.Contains("このファイルにはデータが存在しません。", CsvInput("empty.csv"));
+        Assert.Equal(2, CsvInput("broken.csv").Count);   // the question, then the parser's error: no unhandled exception
 
         Assert.Empty(Rows("SELECT no FROM T_BUKKEN"));
         Assert.Equal(new[] { "データ異常|1|bad.csv", "データなし|1|empty.csv" }, Rows("SELECT status, inout_kbn, bukken_file_name FROM T_INOUT_LOG"));

@@ -98,6 +98,8 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
         File.WriteAllText(Path.Combine(server, "mail", "m.txt"), "mail");
         Directory.CreateDirectory(Path.Combine(client, "入力済みデータ"));
         File.WriteAllText(Path.Combine(client, "入力済みデータ", "old.txt"), "old");
+        Directory.CreateDirectory(Path.Combine(client, "自社物件画像"));
+        File.WriteAllText(Path.Combine(client, "自社物件画像", "500_1.txt"), "以前の長い画像");   // longer than the server's copy
         Sql(srv.ServerDb, "DELETE FROM T_BUKKEN");
         Sql(srv.ServerDb, "INSERT INTO T_BUKKEN (r4_bukken_no, kubun) VALUES ('500000000001', '1')");
         Sql(srv.ServerDb, "DELETE FROM M_NET_OFFENSIVE");
@@ -143,6 +145,21 @@ public class ServerTests : IClassFixture<ServerTests.SmartConnect>
             Assert.Equal(new[] { "確認" }, d.Seen);
             Call(m, "butClsLog_Click", null, EventArgs.Empty);
             Assert.Equal("", m.textBoxLog.Text);
+
+            // a message longer than one read, with a two-byte character across its 1000-byte end, shows whole
+            var peer = new TcpListener(IPAddress.Loopback, 0);
+            peer.Start();
+            m.textBoxPortNo.Text = ((IPEndPoint)peer.LocalEndpoint).Port.ToString();
+            m.butStart_Click(null, EventArgs.Empty);
+            using (var c = peer.AcceptTcpClient())
+            {
+                string text = "a" + new string('あ', 500);
+                byte[] b = System.Text.Encoding.GetEncoding("shift-jis").GetBytes(text);
+                c.GetStream().Write(b, 0, b.Length);
+                Until(() => m.textBoxRead.Text.Contains(text));
+            }
+            m.butStop_Click(null, EventArgs.Empty);
+            peer.Stop();
         }
     }
 
