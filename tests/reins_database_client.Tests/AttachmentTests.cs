@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using reins_database_client;
 using Xunit;
 
-// 物件の図面・画像（issue 6）：物件登録の枠の追加・表示・削除・保存（手元とサーバー）、PDFのサムネイル、物件情報ビューア。
+// 物件の図面・画像：物件登録の枠の追加・表示・削除・保存（手元とサーバー）、PDFのサムネイル、物件情報ビューア。
 // サーバーはテストが起動するスタンドイン（ServerTests.SmartConnect）。
 public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposable
 {

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using reins_database_client;
 using Xunit;
 
-// System settings and database maintenance of the main menu (issue 10), driven through the menu's own handlers.
+// System settings and database maintenance of the main menu, driven through the menu's own handlers.
 public class SystemTests
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
