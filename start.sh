@@ -24,7 +24,7 @@ export MONO_IOMAP=all LANG=ja_JP.UTF-8
 mono "$srv" "${SMART_CONNECT_DIR:-$HOME/SmartConnectServer}" "${SMART_CONNECT_PORT:-56778}" &
 srv_pid=$!
 trap 'kill $srv_pid' EXIT
-cd "$(dirname "$exe")"   # the shortcut starts it in its install folder, where .\reinsDB.sdf is (menu.3.cs:398)
+cd "$(dirname "$exe")"   # the shortcut starts it in its install folder, where .\reinsDB.sdf is (menu.InitAndMenuButtons.cs:398)
 # The installer puts the user's own database under AppData too (Program.cs:82 opens it; backup, restore and
 # initialise work on it, initialise copying the reinsDB.sdf beside the exe over it).
 db="${XDG_CONFIG_HOME:-$HOME/.config}/EVNENIA.JP/日報検索データベースクライアント/reinsDB.sdf"

@@ -11,7 +11,7 @@ namespace reins_database_client
         /// <summary>
         /// サーバーからダウンロードしたバックアップの T_BUKKEN で、ローカルの T_BUKKEN を置き換える。
         /// 列はバックアップの列のまま（no は IDENTITY、rowver は自動採番なので除く）。
-        /// rownum にはサーバーの rowver を入れる（物件１件の同期 bukken.17.cs と同じ）。
+        /// rownum にはサーバーの rowver を入れる（物件１件の同期 bukken.CopyListingFromServer.cs と同じ）。
         /// </summary>
         private bool CopyData_Bukken_from_BackupDB_to_CurrentDB(string db_file_name)
         {

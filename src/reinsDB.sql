@@ -6,7 +6,7 @@
 PRAGMA foreign_keys = OFF;
 
 CREATE TABLE T_BUKKEN (
-  no INTEGER PRIMARY KEY AUTOINCREMENT,   -- SQL CE: int IDENTITY (never inserted; used by menu.9.cs:54/804)
+  no INTEGER PRIMARY KEY AUTOINCREMENT,   -- SQL CE: int IDENTITY (never inserted; used by menu.CsvOutWork.cs:54/804)
   r1_data_syurui NVARCHAR(255),
   r2_bukken_syubetsu NVARCHAR(255),
   r3_bukken_syumoku NVARCHAR(255),
@@ -396,7 +396,7 @@ CREATE TABLE T_BUKKEN (
   rownum BIGINT,   -- SQL CE varbinary(8): copy of server rowver, stored as big-endian Int64
   rowver BIGINT   -- SQL CE rowversion; maintained by triggers below
 );
-CREATE INDEX IX_T_BUKKEN_bukken_no ON T_BUKKEN (r4_bukken_no);   -- NOT unique: csv_input.3.cs:129-138 keeps old rows with data_flag='1'
+CREATE INDEX IX_T_BUKKEN_bukken_no ON T_BUKKEN (r4_bukken_no);   -- NOT unique: csv_input.HozonToDB.cs:129-138 keeps old rows with data_flag='1'
 -- rowversion emulation (SQL CE bumps a DB-wide counter on every INSERT/UPDATE)
 CREATE TABLE CE_ROWVERSION (id INTEGER PRIMARY KEY CHECK (id = 1), v BIGINT NOT NULL);
 INSERT INTO CE_ROWVERSION (id, v) VALUES (1, 0);
@@ -412,7 +412,7 @@ BEGIN
   UPDATE T_BUKKEN SET rowver = (SELECT v FROM CE_ROWVERSION WHERE id = 1) WHERE no = NEW.no;
 END;
 
--- Column order and count (360) are significant: menu.9.cs:48 does INSERT INTO W_BUKKEN_CSV SELECT <360 exprs> (no column list)
+-- Column order and count (360) are significant: menu.CsvOutWork.cs:48 does INSERT INTO W_BUKKEN_CSV SELECT <360 exprs> (no column list)
 CREATE TABLE W_BUKKEN_CSV (
   Computer_NM NVARCHAR(255),
   Mac_Addr NVARCHAR(255),
@@ -776,7 +776,7 @@ CREATE TABLE W_BUKKEN_CSV (
   kubun NVARCHAR(1)
 );
 
--- M_SONOTA_CD and M_SONOTA_CD_BK must have identical column order (menu.3.cs:824 INSERT INTO ..._BK SELECT * FROM M_SONOTA_CD)
+-- M_SONOTA_CD and M_SONOTA_CD_BK must have identical column order (menu.InitAndMenuButtons.cs:824 INSERT INTO ..._BK SELECT * FROM M_SONOTA_CD)
 CREATE TABLE M_SONOTA_CD (
   Gamen_CD INT NOT NULL,
   Kinou_CD INT NOT NULL,
@@ -871,7 +871,7 @@ CREATE TABLE T_INOUT_LOG (
 );
 
 CREATE TABLE m_client_access (
-  id INT,                                  -- written unquoted (menu.2.cs:558), compared with '01' (bukken_revise.cs:409)
+  id INT,                                  -- written unquoted (menu.Load.cs:558), compared with '01' (bukken_revise.cs:409)
   ip_addr NVARCHAR(50) COLLATE NOCASE,     -- '*' = any
   mac_addr NVARCHAR(50) COLLATE NOCASE,    -- '*' = any
   passwd NVARCHAR(50)
@@ -1010,7 +1010,7 @@ CREATE TABLE W_BUKKAKU_PRINT (
   Bukken_no NVARCHAR(255)
 );
 
--- ===== REQUIRED for CSV export: Kinou_CD 200, read by position Rows[0..4] ORDER BY Code (menu.Designer.cs:71-136) =====
+-- ===== REQUIRED for CSV export: Kinou_CD 200, read by position Rows[0..4] ORDER BY Code (menu.SettingsAndButtons.cs:71-136) =====
 -- Rows[0] 区切り文字: '1'(or '')=comma, else tab
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,200,'01','1',NULL,NULL,1,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 -- Rows[1] 改行: '1'(or '')=CRLF, else LF
@@ -1022,7 +1022,7 @@ INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,Na
 -- Rows[4] ヘッダー: '1'(or '')=header, else none
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,200,'05','1',NULL,NULL,5,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 
--- ===== REQUIRED for CSV export: Kinou_CD 110, >=1 row with Hojyo_1_NM='1', at most 20 such rows (menu.Designer.cs:323-335, menu.cs:172 string[20], menu.9.cs:441-582) =====
+-- ===== REQUIRED for CSV export: Kinou_CD 110, >=1 row with Hojyo_1_NM='1', at most 20 such rows (menu.SettingsAndButtons.cs:323-335, menu.cs:172 string[20], menu.CsvOutWork.cs:441-582) =====
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,110,'01','売り土地','1',NULL,1,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,110,'02','売り戸建て','1',NULL,2,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,110,'03','売りマンション','1',NULL,3,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
@@ -1044,10 +1044,10 @@ INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,Na
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,110,'19','成約賃貸外全','1',NULL,19,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,110,'20','成約賃貸外一','1',NULL,20,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 
--- ===== Kinou_CD 100: CSV export columns (menu.8.cs:126-205), in the order of the detail CSV that csv_input reads back
--- (csv_input.2.cs:106-461; T_BUKKEN column n <-> C<n> label, menu.5.cs:39-398 / :400-755). Code_NM = header,
+-- ===== Kinou_CD 100: CSV export columns (menu.CsvOutput.cs:126-205), in the order of the detail CSV that csv_input reads back
+-- (csv_input.Import.cs:106-461; T_BUKKEN column n <-> C<n> label, menu.HozonToDB.cs:39-398 / :400-755). Code_NM = header,
 -- Hojyo_1_NM = W_BUKKEN_CSV column, Hojyo_2_NM = order. A header used more than once gets a %n% tail, which the
--- export strips (menu.9.cs:889), so that the result columns stay distinct.
+-- export strips (menu.CsvOutWork.cs:889), so that the result columns stay distinct.
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,100,'001','データ種類','r1_data_syurui','1',1,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,100,'002','物件種別','r2_bukken_syubetsu','2',2,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,100,'003','物件種目','r3_bukken_syumoku','3',3,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
@@ -1404,7 +1404,7 @@ INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,Na
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,100,'354','所在地コード１','r354_syozaichi_code_1','354',354,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,100,'355','所在地コード２','r355_syozaichi_code_2','355',355,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 
--- ===== OPTIONAL: Kinou_CD 120 extraction conditions, matched by Code_NM; Biko='1' enables, Hojyo_1_NM/Hojyo_2_NM = from/to (menu.Designer.cs:174-290) =====
+-- ===== OPTIONAL: Kinou_CD 120 extraction conditions, matched by Code_NM; Biko='1' enables, Hojyo_1_NM/Hojyo_2_NM = from/to (menu.SettingsAndButtons.cs:174-290) =====
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,120,'01','登録年月日',NULL,NULL,1,NULL,'0',NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,120,'02','成約年月日',NULL,NULL,2,NULL,'0',NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,120,'03','更新年月日',NULL,NULL,3,NULL,'0',NULL,'2024-01-01 00:00:00','system',NULL,NULL);
@@ -1413,15 +1413,15 @@ INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,Na
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,120,'06','ＤＢ更新年月日ｎ日以内',NULL,NULL,6,NULL,'0',NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,120,'07','既に出力したデータを除く',NULL,NULL,7,NULL,'0',NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 
--- ===== Kinou_CD 300: settings copied into Properties.Settings by Code_NM (menu.4.cs:44-188). Codes '32' and '34' are fixed by
--- Hozon_to_DB("32","listen_port",...) / ("34","cti_svr_addr",...) (WCF_Connect.4.cs:359,364; server_setting.cs:48,56).
--- chk_access_seigen is only UPDATEd, never inserted (menu.2.cs:658/670, bukken_revise.cs:530/541). Code '33' is a guess.
+-- ===== Kinou_CD 300: settings copied into Properties.Settings by Code_NM (menu.SetData.cs:44-188). Codes '32' and '34' are fixed by
+-- Hozon_to_DB("32","listen_port",...) / ("34","cti_svr_addr",...) (WCF_Connect.Sync.cs:359,364; server_setting.cs:48,56).
+-- chk_access_seigen is only UPDATEd, never inserted (menu.Load.cs:658/670, bukken_revise.cs:530/541). Code '33' is a guess.
 -- Seeding any other Kinou 300 name makes set_data() overwrite that user setting at every start; rows omitted on purpose.
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,300,'32','listen_port',NULL,NULL,NULL,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,300,'33','chk_access_seigen','0',NULL,NULL,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 INSERT INTO M_SONOTA_CD (Gamen_CD,Kinou_CD,Code,Code_NM,Hojyo_1_NM,Hojyo_2_NM,NarabiJyun,Hihyouji_Flg,Biko,filter,Ins_Date,Ins_Tantou_ID,Upd_Date,Upd_Tantou_ID) VALUES (12000,300,'34','cti_svr_addr',NULL,NULL,NULL,NULL,NULL,NULL,'2024-01-01 00:00:00','system',NULL,NULL);
 
 -- ===== OPTIONAL singletons =====
-INSERT INTO M_DB_VER (ID, VERSION) VALUES ('01', '1');   -- db_upgrade() reads it (menu.3.cs:325); body is empty, value unused
--- same values pFBol_InsertDB would write (menu.Designer.cs:581-775); if absent the app inserts it on first timer-setting save
+INSERT INTO M_DB_VER (ID, VERSION) VALUES ('01', '1');   -- db_upgrade() reads it (menu.InitAndMenuButtons.cs:325); body is empty, value unused
+-- same values pFBol_InsertDB would write (menu.SettingsAndButtons.cs:581-775); if absent the app inserts it on first timer-setting save
 INSERT INTO M_SETTING (ID, InfoMax, Mail, BukkenNo_Disp, Mail_AutoHaishinFlg, Haishin_Mon, Haishin_Tsu, Haishin_Wed, Haishin_Thr, Haishin_Fri, Haishin_Sat, Haishin_Sun, Haishin_Time, Ins_Date, Upd_Date, Disp_Max_1, Disp_Kikan_1, Disp_Max_2, Disp_Kikan_2, AutoStartFlg_1, Start_Mon_1, Start_Tsu_1, Start_Wed_1, Start_Thr_1, Start_Fri_1, Start_Sat_1, Start_Sun_1, Start_Time_1, AutoStartFlg_2, Start_Mon_2, Start_Tsu_2, Start_Wed_2, Start_Thr_2, Start_Fri_2, Start_Sat_2, Start_Sun_2, Start_Time_2, BukkenKakunin_Flg) VALUES ('01', 5, NULL, '1', '0', '0', '0', '0', '0', '0', '0', '0', '  時  分', '2024-01-01 00:00:00', '2024-01-01 00:00:00', '1', '1', '1', '1', '0', '0', '0', '0', '0', '0', '0', '0', NULL, '0', '0', '0', '0', '0', '0', '0', '0', NULL, '1');

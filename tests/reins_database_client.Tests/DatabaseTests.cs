@@ -78,7 +78,7 @@ public class DatabaseTests
         var m = new menu();
 
         // A detail CSV whose header is the export's column map (M_SONOTA_CD Kinou 100, %n% tails stripped as
-        // menu.9.cs:889 does): the automatic import (menu.7.cs, menu.5.cs) accepts it and saves three listings.
+        // menu.CsvOutWork.cs:889 does): the automatic import (menu.ImportData.cs, menu.HozonToDB.cs) accepts it and saves three listings.
         var header = Query("SELECT Code_NM FROM M_SONOTA_CD WHERE Gamen_CD = 12000 AND Kinou_CD = 100 ORDER BY NarabiJyun")
             .Rows.Cast<DataRow>().Select(r => Regex.Replace(r[0].ToString(), "%.*%", ""));
         string Day(int back) => DateTime.Today.AddDays(-back).ToString("yyyy年M月d日");
@@ -94,7 +94,7 @@ public class DatabaseTests
         Assert.True((bool)Call(m, "import_data", dt, csv));
         Assert.True((bool)Call(m, "Hozon_to_DB", dt));
 
-        // The CSV export's work-table query (menu.9.cs) with a registration range and "updated within 7 days".
+        // The CSV export's work-table query (menu.CsvOutWork.cs) with a registration range and "updated within 7 days".
         Set(m, "chk_touroku_date", true);
         Set(m, "dtp_touroku_from", new DateTime(2024, 4, 1));
         Set(m, "dtp_touroku_to", new DateTime(2024, 4, 10));
@@ -119,7 +119,7 @@ public class DatabaseTests
     public void ServerCopyOfSettingsIsReadAtStart()
     {
         Settings["App_Data"] = "Data Source=" + ShippedCopy();
-        // The server's database, as the sync downloads it into db_backup (WCF_Connect.4.cs:319-340).
+        // The server's database, as the sync downloads it into db_backup (WCF_Connect.Sync.cs:319-340).
         string backup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "日報検索データベースクライアント", "db_backup");
         Directory.CreateDirectory(backup);
         File.Copy(ShippedCopy(), Path.Combine(backup, "reinsDB_dbtest.sdf"), true);
@@ -129,7 +129,7 @@ public class DatabaseTests
             new SqlCeCommand("UPDATE M_SONOTA_CD SET Hojyo_1_NM = '56999' WHERE Kinou_CD = 300 AND Code = '32'", cn).ExecuteNonQuery();
         }
 
-        // INSERT M_SONOTA_CD (…) without INTO (WCF_Connect.2.cs:419), then the start's set_data reads the copy.
+        // INSERT M_SONOTA_CD (…) without INTO (WCF_Connect.CopySettings.cs:419), then the start's set_data reads the copy.
         // (The dialog's controls are not needed; the copy uses none.)
         var w = (WCF_Connect)FormatterServices.GetUninitializedObject(typeof(WCF_Connect));
         GC.SuppressFinalize(w);
