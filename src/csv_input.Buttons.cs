@@ -166,7 +166,7 @@ namespace reins_database_client
             Cursor.Current = Cursors.Default;
         }
 
-        private void Syutsuryoku_CSV_Resize(object sender, EventArgs e)
+        private void csv_input_Resize(object sender, EventArgs e)
         {
             // 986 by 693 is the base form size. Growth beyond it is clamped at zero, so controls
             // never shrink below their base layout.
@@ -215,7 +215,7 @@ namespace reins_database_client
             this.btn_f12.Location = new System.Drawing.Point(891 + btn_plus * 11, 589 + all_height);
         }
 
-        private void Syutsuryoku_CSV_KeyDown(object sender, KeyEventArgs e)
+        private void csv_input_KeyDown(object sender, KeyEventArgs e)
         {
             // Only F1, F7 and F12 trigger actions. The other function keys are handled as
             // deliberate no-ops.

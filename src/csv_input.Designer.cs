@@ -461,7 +461,7 @@ namespace reins_database_client
             dgv_ichiran.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgv_ichiran.Size = new Size(946, 515);
             dgv_ichiran.TabIndex = 3;
-            dgv_ichiran.KeyDown += new KeyEventHandler(Syutsuryoku_CSV_KeyDown);
+            dgv_ichiran.KeyDown += new KeyEventHandler(csv_input_KeyDown);
             //
             // 列
             //
@@ -1725,11 +1725,11 @@ namespace reins_database_client
             Name = "csv_input";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "物件詳細データのＣＳＶ入力";
-            FormClosing += new FormClosingEventHandler(csv_tanaoroshi_input_FormClosing);
-            Load += new EventHandler(csv_tanaoroshi_input_Load);
-            Shown += new EventHandler(csv_tanaoroshi_input_Shown);
-            KeyDown += new KeyEventHandler(Syutsuryoku_CSV_KeyDown);
-            Resize += new EventHandler(Syutsuryoku_CSV_Resize);
+            FormClosing += new FormClosingEventHandler(csv_input_FormClosing);
+            Load += new EventHandler(csv_input_Load);
+            Shown += new EventHandler(csv_input_Shown);
+            KeyDown += new KeyEventHandler(csv_input_KeyDown);
+            Resize += new EventHandler(csv_input_Resize);
             ((ISupportInitialize)(dgv_ichiran)).EndInit();
             ((ISupportInitialize)(pic_title)).EndInit();
             statusStrip1.ResumeLayout(false);

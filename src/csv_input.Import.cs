@@ -525,7 +525,7 @@ namespace reins_database_client
 		}
 
 
-		private void csv_tanaoroshi_input_Load(object sender, System.EventArgs e)
+		private void csv_input_Load(object sender, System.EventArgs e)
 		{
 			// The wait cursor covers only this short layout step.
 			Cursor.Current = Cursors.WaitCursor;
@@ -539,13 +539,13 @@ namespace reins_database_client
 		/// Focus is set in Shown rather than Load, because the grid is not yet visible during Load
 		/// and setting focus there has no effect.
 		/// </summary>
-		private void csv_tanaoroshi_input_Shown(object sender, System.EventArgs e)
+		private void csv_input_Shown(object sender, System.EventArgs e)
 		{
 			// 初期フォーカスの設定
 			dgv_ichiran.Focus();
 		}
 
-		private void csv_tanaoroshi_input_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void csv_input_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// The window state is saved as a string in the user settings so it can be applied when
 			// the form is opened next time.

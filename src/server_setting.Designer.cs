@@ -146,7 +146,7 @@ namespace reins_database_client
             this.Name = "server_setting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "サーバー接続設定";
-            this.Load += new System.EventHandler(this.Syutsuryoku_Settei_CSV_Load);
+            this.Load += new System.EventHandler(this.server_setting_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

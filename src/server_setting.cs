@@ -151,7 +151,7 @@ namespace reins_database_client
         #endregion
 
         #region "フォーム　ロードイベント"
-        private void Syutsuryoku_Settei_CSV_Load(object sender, EventArgs e)
+        private void server_setting_Load(object sender, EventArgs e)
         {
             // The owner must be a menu form. The cast sits inside this try, so any other owner
             // shows a message instead of ending the load.
