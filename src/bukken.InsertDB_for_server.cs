@@ -260,216 +260,226 @@ namespace reins_database_client
 					r341_tatemono_chintaisyaku_kikan_tmp = "";
 				}
 				
-				string gazou_hozon_tmp = "";
+				string r353_zumen_umu = "";
 				if (string.IsNullOrEmpty(this.txt_zumen_file_name_1.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_2.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_3.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_4.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_5.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_6.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_7.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_9.Text) && string.IsNullOrEmpty(this.txt_zumen_file_name_10.Text))
 				{
-					gazou_hozon_tmp = "無";
+					r353_zumen_umu = "無";
 				}
 				else
 				{
-					gazou_hozon_tmp = "有";
-				}
-				
-				string zumen_path_1_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_1.Text))
-				{
-					zumen_path_1_tmp = "";
-				}
-				else
-				{
-					zumen_path_1_tmp = r4_bukken_no.Text + "_1" + System.IO.Path.GetExtension(this.txt_file_name_1.Text);
-				}
-				
-				string zumen_path_2_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_2.Text))
-				{
-					zumen_path_2_tmp = "";
-				}
-				else
-				{
-					zumen_path_2_tmp = r4_bukken_no.Text + "_2" + System.IO.Path.GetExtension(this.txt_file_name_2.Text);
-				}
-				
-				string zumen_path_3_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_3.Text))
-				{
-					zumen_path_3_tmp = "";
-				}
-				else
-				{
-					zumen_path_3_tmp = r4_bukken_no.Text + "_3" + System.IO.Path.GetExtension(this.txt_file_name_3.Text);
-				}
-				
-				string zumen_path_4_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_4.Text))
-				{
-					zumen_path_4_tmp = "";
-				}
-				else
-				{
-					zumen_path_4_tmp = r4_bukken_no.Text + "_4" + System.IO.Path.GetExtension(this.txt_file_name_4.Text);
-				}
-				
-				string zumen_path_5_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_5.Text))
-				{
-					zumen_path_5_tmp = "";
-				}
-				else
-				{
-					zumen_path_5_tmp = r4_bukken_no.Text + "_5" + System.IO.Path.GetExtension(this.txt_file_name_5.Text);
-				}
-				
-				string zumen_path_6_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_6.Text))
-				{
-					zumen_path_6_tmp = "";
-				}
-				else
-				{
-					zumen_path_6_tmp = r4_bukken_no.Text + "_6" + System.IO.Path.GetExtension(this.txt_file_name_6.Text);
-				}
-				
-				string zumen_path_7_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_7.Text))
-				{
-					zumen_path_7_tmp = "";
-				}
-				else
-				{
-					zumen_path_7_tmp = r4_bukken_no.Text + "_7" + System.IO.Path.GetExtension(this.txt_file_name_7.Text);
-				}
-				
-				string zumen_path_8_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_8.Text))
-				{
-					zumen_path_8_tmp = "";
-				}
-				else
-				{
-					zumen_path_8_tmp = r4_bukken_no.Text + "_8" + System.IO.Path.GetExtension(this.txt_file_name_8.Text);
-				}
-				
-				string zumen_path_9_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_9.Text))
-				{
-					zumen_path_9_tmp = "";
-				}
-				else
-				{
-					zumen_path_9_tmp = r4_bukken_no.Text + "_9" + System.IO.Path.GetExtension(this.txt_file_name_9.Text);
-				}
-				
-				string zumen_path_10_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_file_name_10.Text))
-				{
-					zumen_path_10_tmp = "";
-				}
-				else
-				{
-					zumen_path_10_tmp = r4_bukken_no.Text + "_10" + System.IO.Path.GetExtension(this.txt_file_name_10.Text);
+					r353_zumen_umu = "有";
 				}
 				
 				string gazou_path_1_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_1.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_1.Text))
 				{
 					gazou_path_1_tmp = "";
 				}
 				else
 				{
-					gazou_path_1_tmp = r4_bukken_no.Text + "_1" + System.IO.Path.GetExtension(this.txt_zumen_file_name_1.Text);
+					gazou_path_1_tmp = r4_bukken_no.Text + "_1" + System.IO.Path.GetExtension(this.txt_file_name_1.Text);
 				}
 				
 				string gazou_path_2_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_2.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_2.Text))
 				{
 					gazou_path_2_tmp = "";
 				}
 				else
 				{
-					gazou_path_2_tmp = r4_bukken_no.Text + "_2" + System.IO.Path.GetExtension(this.txt_zumen_file_name_2.Text);
+					gazou_path_2_tmp = r4_bukken_no.Text + "_2" + System.IO.Path.GetExtension(this.txt_file_name_2.Text);
 				}
 				
 				string gazou_path_3_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_3.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_3.Text))
 				{
 					gazou_path_3_tmp = "";
 				}
 				else
 				{
-					gazou_path_3_tmp = r4_bukken_no.Text + "_3" + System.IO.Path.GetExtension(this.txt_zumen_file_name_3.Text);
+					gazou_path_3_tmp = r4_bukken_no.Text + "_3" + System.IO.Path.GetExtension(this.txt_file_name_3.Text);
 				}
 				
 				string gazou_path_4_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_4.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_4.Text))
 				{
 					gazou_path_4_tmp = "";
 				}
 				else
 				{
-					gazou_path_4_tmp = r4_bukken_no.Text + "_4" + System.IO.Path.GetExtension(this.txt_zumen_file_name_4.Text);
+					gazou_path_4_tmp = r4_bukken_no.Text + "_4" + System.IO.Path.GetExtension(this.txt_file_name_4.Text);
 				}
 				
 				string gazou_path_5_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_5.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_5.Text))
 				{
 					gazou_path_5_tmp = "";
 				}
 				else
 				{
-					gazou_path_5_tmp = r4_bukken_no.Text + "_5" + System.IO.Path.GetExtension(this.txt_zumen_file_name_5.Text);
+					gazou_path_5_tmp = r4_bukken_no.Text + "_5" + System.IO.Path.GetExtension(this.txt_file_name_5.Text);
 				}
 				
 				string gazou_path_6_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_6.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_6.Text))
 				{
 					gazou_path_6_tmp = "";
 				}
 				else
 				{
-					gazou_path_6_tmp = r4_bukken_no.Text + "_6" + System.IO.Path.GetExtension(this.txt_zumen_file_name_6.Text);
+					gazou_path_6_tmp = r4_bukken_no.Text + "_6" + System.IO.Path.GetExtension(this.txt_file_name_6.Text);
 				}
 				
 				string gazou_path_7_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_7.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_7.Text))
 				{
 					gazou_path_7_tmp = "";
 				}
 				else
 				{
-					gazou_path_7_tmp = r4_bukken_no.Text + "_7" + System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text);
+					gazou_path_7_tmp = r4_bukken_no.Text + "_7" + System.IO.Path.GetExtension(this.txt_file_name_7.Text);
 				}
 				
 				string gazou_path_8_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_8.Text))
 				{
 					gazou_path_8_tmp = "";
 				}
 				else
 				{
-					gazou_path_8_tmp = r4_bukken_no.Text + "_8" + System.IO.Path.GetExtension(this.txt_zumen_file_name_8.Text);
+					gazou_path_8_tmp = r4_bukken_no.Text + "_8" + System.IO.Path.GetExtension(this.txt_file_name_8.Text);
 				}
 				
 				string gazou_path_9_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_9.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_9.Text))
 				{
 					gazou_path_9_tmp = "";
 				}
 				else
 				{
-					gazou_path_9_tmp = r4_bukken_no.Text + "_9" + System.IO.Path.GetExtension(this.txt_zumen_file_name_9.Text);
+					gazou_path_9_tmp = r4_bukken_no.Text + "_9" + System.IO.Path.GetExtension(this.txt_file_name_9.Text);
 				}
 				
 				string gazou_path_10_tmp = "";
-				if (string.IsNullOrEmpty(this.txt_zumen_file_name_10.Text))
+				if (string.IsNullOrEmpty(this.txt_file_name_10.Text))
 				{
 					gazou_path_10_tmp = "";
 				}
 				else
 				{
-					gazou_path_10_tmp = r4_bukken_no.Text + "_10" + System.IO.Path.GetExtension(this.txt_zumen_file_name_10.Text);
+					gazou_path_10_tmp = r4_bukken_no.Text + "_10" + System.IO.Path.GetExtension(this.txt_file_name_10.Text);
 				}
 				
+				string zumen_path_1_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_1.Text))
+				{
+					zumen_path_1_tmp = "";
+				}
+				else
+				{
+					zumen_path_1_tmp = r4_bukken_no.Text + "_1" + System.IO.Path.GetExtension(this.txt_zumen_file_name_1.Text);
+				}
+				
+				string zumen_path_2_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_2.Text))
+				{
+					zumen_path_2_tmp = "";
+				}
+				else
+				{
+					zumen_path_2_tmp = r4_bukken_no.Text + "_2" + System.IO.Path.GetExtension(this.txt_zumen_file_name_2.Text);
+				}
+				
+				string zumen_path_3_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_3.Text))
+				{
+					zumen_path_3_tmp = "";
+				}
+				else
+				{
+					zumen_path_3_tmp = r4_bukken_no.Text + "_3" + System.IO.Path.GetExtension(this.txt_zumen_file_name_3.Text);
+				}
+				
+				string zumen_path_4_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_4.Text))
+				{
+					zumen_path_4_tmp = "";
+				}
+				else
+				{
+					zumen_path_4_tmp = r4_bukken_no.Text + "_4" + System.IO.Path.GetExtension(this.txt_zumen_file_name_4.Text);
+				}
+				
+				string zumen_path_5_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_5.Text))
+				{
+					zumen_path_5_tmp = "";
+				}
+				else
+				{
+					zumen_path_5_tmp = r4_bukken_no.Text + "_5" + System.IO.Path.GetExtension(this.txt_zumen_file_name_5.Text);
+				}
+				
+				string zumen_path_6_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_6.Text))
+				{
+					zumen_path_6_tmp = "";
+				}
+				else
+				{
+					zumen_path_6_tmp = r4_bukken_no.Text + "_6" + System.IO.Path.GetExtension(this.txt_zumen_file_name_6.Text);
+				}
+				
+				string zumen_path_7_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_7.Text))
+				{
+					zumen_path_7_tmp = "";
+				}
+				else
+				{
+					zumen_path_7_tmp = r4_bukken_no.Text + "_7" + System.IO.Path.GetExtension(this.txt_zumen_file_name_7.Text);
+				}
+				
+				string zumen_path_8_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text))
+				{
+					zumen_path_8_tmp = "";
+				}
+				else
+				{
+					zumen_path_8_tmp = r4_bukken_no.Text + "_8" + System.IO.Path.GetExtension(this.txt_zumen_file_name_8.Text);
+				}
+				
+				string zumen_path_9_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_9.Text))
+				{
+					zumen_path_9_tmp = "";
+				}
+				else
+				{
+					zumen_path_9_tmp = r4_bukken_no.Text + "_9" + System.IO.Path.GetExtension(this.txt_zumen_file_name_9.Text);
+				}
+				
+				string zumen_path_10_tmp = "";
+				if (string.IsNullOrEmpty(this.txt_zumen_file_name_10.Text))
+				{
+					zumen_path_10_tmp = "";
+				}
+				else
+				{
+					zumen_path_10_tmp = r4_bukken_no.Text + "_10" + System.IO.Path.GetExtension(this.txt_zumen_file_name_10.Text);
+				}
+				
+				
+				string gazou_hozon_tmp = "";
+				if (string.IsNullOrEmpty(gazou_path_1_tmp) && string.IsNullOrEmpty(gazou_path_2_tmp) && string.IsNullOrEmpty(gazou_path_3_tmp) && string.IsNullOrEmpty(gazou_path_4_tmp) && string.IsNullOrEmpty(gazou_path_5_tmp) && string.IsNullOrEmpty(gazou_path_6_tmp) && string.IsNullOrEmpty(gazou_path_7_tmp) && string.IsNullOrEmpty(gazou_path_8_tmp) && string.IsNullOrEmpty(gazou_path_9_tmp) && string.IsNullOrEmpty(gazou_path_10_tmp))
+				{
+					gazou_hozon_tmp = "";
+				}
+				else
+				{
+					gazou_hozon_tmp = "2";
+				}
 				
 				string zumen_hozon_tmp = "";
 				if (string.IsNullOrEmpty(zumen_path_1_tmp) && string.IsNullOrEmpty(zumen_path_2_tmp) && string.IsNullOrEmpty(zumen_path_3_tmp) && string.IsNullOrEmpty(zumen_path_4_tmp) && string.IsNullOrEmpty(zumen_path_5_tmp) && string.IsNullOrEmpty(zumen_path_6_tmp) && string.IsNullOrEmpty(zumen_path_7_tmp) && string.IsNullOrEmpty(zumen_path_8_tmp) && string.IsNullOrEmpty(zumen_path_9_tmp) && string.IsNullOrEmpty(zumen_path_10_tmp))
@@ -479,16 +489,6 @@ namespace reins_database_client
 				else
 				{
 					zumen_hozon_tmp = "2";
-				}
-				
-				string gazou_hozon_tmp_2 = "";
-				if (string.IsNullOrEmpty(gazou_path_1_tmp) && string.IsNullOrEmpty(gazou_path_2_tmp) && string.IsNullOrEmpty(gazou_path_3_tmp) && string.IsNullOrEmpty(gazou_path_4_tmp) && string.IsNullOrEmpty(gazou_path_5_tmp) && string.IsNullOrEmpty(gazou_path_6_tmp) && string.IsNullOrEmpty(gazou_path_7_tmp) && string.IsNullOrEmpty(gazou_path_8_tmp) && string.IsNullOrEmpty(gazou_path_9_tmp) && string.IsNullOrEmpty(gazou_path_10_tmp))
-				{
-					gazou_hozon_tmp_2 = "";
-				}
-				else
-				{
-					gazou_hozon_tmp_2 = "2";
 				}
 				
 				
@@ -925,21 +925,10 @@ namespace reins_database_client
 				SQL_tmp = SQL_tmp + sql_atai(r350_bikou_4.Text, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(r351_toshi_keikakuhou_sonota.Text, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(r352_jisya_kanriran.Text, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_hozon_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(r353_zumen_umu, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(r356_syuyou_saikou_h.Text, 1) + ",\r\n";
 				
 				SQL_tmp = SQL_tmp + sql_atai("1", 1) + ",\r\n";
-				
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_1_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_2_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_3_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_4_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_5_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_6_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_7_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_8_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_9_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_path_10_tmp, 1) + ",\r\n";
 				
 				SQL_tmp = SQL_tmp + sql_atai(zumen_path_1_tmp, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(zumen_path_2_tmp, 1) + ",\r\n";
@@ -952,8 +941,19 @@ namespace reins_database_client
 				SQL_tmp = SQL_tmp + sql_atai(zumen_path_9_tmp, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(zumen_path_10_tmp, 1) + ",\r\n";
 				
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_1_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_2_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_3_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_4_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_5_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_6_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_7_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_8_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_9_tmp, 1) + ",\r\n";
+				SQL_tmp = SQL_tmp + sql_atai(gazou_path_10_tmp, 1) + ",\r\n";
+				
+				SQL_tmp = SQL_tmp + sql_atai(gazou_hozon_tmp, 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(zumen_hozon_tmp, 1) + ",\r\n";
-				SQL_tmp = SQL_tmp + sql_atai(gazou_hozon_tmp_2, 1) + ",\r\n";
 				
 				SQL_tmp = SQL_tmp + sql_atai("system", 1) + ",\r\n";
 				SQL_tmp = SQL_tmp + sql_atai(System.DateTime.Now.ToString(), 3) + ",\r\n";
