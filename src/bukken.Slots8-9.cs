@@ -45,13 +45,13 @@ namespace reins_database_client
           saveFileDialog.RestoreDirectory = true;
           if (saveFileDialog.ShowDialog() != DialogResult.OK)
           {
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             Cursor.Current = Cursors.Default;
           }
           else
           {
             string fileName = saveFileDialog.FileName;
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             // The output format follows the extension of the chosen name, and ToUpper makes ".png"
             // and ".PNG" match alike. Only the five extensions offered in the filter select a
             // format, along with their short forms ".jpg" and ".tif".
@@ -134,7 +134,7 @@ namespace reins_database_client
               zumen_form zumenForm = new zumen_form(path1);
               int num1 = (int) ((Form) zumenForm).ShowDialog((IWin32Window) this);
               ((Form) zumenForm).Close();
-              ((System.ComponentModel.Component) zumenForm).Dispose();
+              zumenForm.Dispose();
             }
           }
           else
@@ -172,7 +172,7 @@ namespace reins_database_client
         openFileDialog.RestoreDirectory = true;
         if (openFileDialog.ShowDialog() != DialogResult.OK)
         {
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           Cursor.Current = Cursors.Default;
         }
         else
@@ -183,7 +183,7 @@ namespace reins_database_client
           // earlier copy.
           string str = folderPath + "zumen_master_8" + Path.GetExtension(openFileDialog.FileName);
           File.Copy(openFileDialog.FileName, str, true);
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           // Only the bare file name goes into the text box. The view and download handlers treat a
           // bare name as a key to look up in the Documents folder first and then the app data
           // folder.
@@ -292,12 +292,12 @@ namespace reins_database_client
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
-              ((System.ComponentModel.Component) saveFileDialog).Dispose();
+              saveFileDialog.Dispose();
               Cursor.Current = Cursors.Default;
               return;
             }
             string fileName = saveFileDialog.FileName;
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             // Overwrites an existing file at the chosen destination.
             File.Copy(sourceFileName, saveFileDialog.FileName, true);
           }
@@ -311,12 +311,12 @@ namespace reins_database_client
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
-              ((System.ComponentModel.Component) saveFileDialog).Dispose();
+              saveFileDialog.Dispose();
               Cursor.Current = Cursors.Default;
               return;
             }
             string fileName = saveFileDialog.FileName;
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             // The output format follows the extension of the chosen name, not the selected filter
             // index. ToUpper makes the match case-insensitive, so "photo.png" and "photo.PNG" both
             // save as PNG.
@@ -388,7 +388,7 @@ namespace reins_database_client
             temp_form tempForm = new temp_form(path1);
             int num1 = (int) ((Form) tempForm).ShowDialog((IWin32Window) this);
             ((Form) tempForm).Close();
-            ((System.ComponentModel.Component) tempForm).Dispose();
+            tempForm.Dispose();
           }
           else
           {
@@ -423,7 +423,7 @@ namespace reins_database_client
         openFileDialog.RestoreDirectory = true;
         if (openFileDialog.ShowDialog() != DialogResult.OK)
         {
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           Cursor.Current = Cursors.Default;
         }
         else
@@ -431,7 +431,7 @@ namespace reins_database_client
           string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\EVNENIA.JP\\日報検索データベースクライアント\\";
           string str = folderPath + "temp_master_9" + Path.GetExtension(openFileDialog.FileName);
           File.Copy(openFileDialog.FileName, str, true);
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           this.txt_file_name_9.Text = Path.GetFileName(str);
           this.gazou_path_9 = str;
           this.s_gazou_path_9 = str;
@@ -503,13 +503,13 @@ namespace reins_database_client
           saveFileDialog.RestoreDirectory = true;
           if (saveFileDialog.ShowDialog() != DialogResult.OK)
           {
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             Cursor.Current = Cursors.Default;
           }
           else
           {
             string fileName = saveFileDialog.FileName;
-            ((System.ComponentModel.Component) saveFileDialog).Dispose();
+            saveFileDialog.Dispose();
             string upper = Path.GetExtension(saveFileDialog.FileName).ToUpper();
             if (!(upper == ".BMP"))
             {
@@ -581,7 +581,7 @@ namespace reins_database_client
               zumen_form zumenForm = new zumen_form(path1);
               int num1 = (int) ((Form) zumenForm).ShowDialog((IWin32Window) this);
               ((Form) zumenForm).Close();
-              ((System.ComponentModel.Component) zumenForm).Dispose();
+              zumenForm.Dispose();
             }
           }
           else
@@ -616,7 +616,7 @@ namespace reins_database_client
         openFileDialog.RestoreDirectory = true;
         if (openFileDialog.ShowDialog() != DialogResult.OK)
         {
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           Cursor.Current = Cursors.Default;
         }
         else
@@ -624,7 +624,7 @@ namespace reins_database_client
           string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\EVNENIA.JP\\日報検索データベースクライアント\\";
           string str = folderPath + "zumen_master_9" + Path.GetExtension(openFileDialog.FileName);
           File.Copy(openFileDialog.FileName, str, true);
-          ((System.ComponentModel.Component) openFileDialog).Dispose();
+          openFileDialog.Dispose();
           this.txt_zumen_file_name_9.Text = Path.GetFileName(str);
           this.zumen_path_9 = str;
           this.s_zumen_path_9 = str;

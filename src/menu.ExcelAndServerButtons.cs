@@ -233,7 +233,7 @@ namespace reins_database_client
                     {
                         // A blank A cell leaves Data null and ToString throws, and the catch below
                         // turns the whole import into a failure.
-                        if (Validation.IsNumeric(((object)sheet.Cells["A" + i].Data).ToString()))
+                        if (Validation.IsNumeric(sheet.Cells["A" + i].Data.ToString()))
                         {
                             khn_sum++;
                         }
@@ -335,11 +335,11 @@ namespace reins_database_client
                         // A blank A cell leaves Data null and ToString throws. That ends the loop
                         // and rolls back every row of the file. The 33-column layout also needs a
                         // numeric listing number in F.
-                        if (Validation.IsNumeric(((object)sheet.Cells["A" + i].Data).ToString()))
+                        if (Validation.IsNumeric(sheet.Cells["A" + i].Data.ToString()))
                         {
-                            if (Validation.IsNumeric(((object)sheet.Cells["F" + i].Data).ToString()))
+                            if (Validation.IsNumeric(sheet.Cells["F" + i].Data.ToString()))
                             {
-                                g_no = ((object)sheet.Cells["F" + i].Data).ToString();
+                                g_no = sheet.Cells["F" + i].Data.ToString();
                                 if (sheet.Cells["E" + i].Formula != null) pdf_path = sheet.Cells["E" + i].Formula.ToString();
                                 if (sheet.Cells["C" + i].Formula != null) label_caption = sheet.Cells["C" + i].Formula.ToString();
                                 khn_sum++;
@@ -348,9 +348,9 @@ namespace reins_database_client
                     }
                     else if (sheet.MaxContentCol == 65)
                     {
-                        if (Validation.IsNumeric(((object)sheet.Cells["A" + i].Data).ToString()))
+                        if (Validation.IsNumeric(sheet.Cells["A" + i].Data.ToString()))
                         {
-                            g_no = ((object)sheet.Cells["A" + i].Data).ToString();
+                            g_no = sheet.Cells["A" + i].Data.ToString();
                             if (sheet.Cells["I"+i].Formula != null) pdf_path = sheet.Cells["I" + i].Formula.ToString();
                             if (sheet.Cells["H"+i].Formula != null) label_caption = sheet.Cells["H" + i].Formula.ToString();
                             khn_sum++;
