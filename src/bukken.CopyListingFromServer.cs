@@ -11,7 +11,7 @@ namespace reins_database_client
     {
         private bool One_CopyData_bukken_from_Server_to_CurrentDB()
         {
-            bool flag1 = false;
+            bool pRtn = false;
             SqlCeConnection currentDB_con = new SqlCeConnection(Properties.Settings.Default.App_Data);
             currentDB_con.Open();
             SqlCeTransaction transaction = currentDB_con.BeginTransaction();
@@ -448,13 +448,13 @@ namespace reins_database_client
                     } // var cti = new CtiServerDB()
 
                     transaction.Commit();
-                    flag1 = true;
+                    pRtn = true;
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 transaction.Rollback();
-                MessageBox.Show(ex1.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                flag1 = false;
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                pRtn = false;
             }
             finally
             {
@@ -464,7 +464,7 @@ namespace reins_database_client
                 }
             }
 
-            return flag1;
+            return pRtn;
         }
 
     }

@@ -62,20 +62,20 @@ namespace reins_database_client {
                                     System.IO.File.Delete(sfile);
                                 }
                                 foreach (string sfromfile in filelisteGaFrom) {
-                                    System.IO.Stream strm__1 = cfrom.proxy.GetStream(sfromfile);
-                                    DownloadFileTo(strm__1, sFileGaDocPathTo + "\\" + System.IO.Path.GetFileName(sfromfile));
-                                    strm__1.Close();
-                                    strm__1.Dispose();
+                                    System.IO.Stream stream = cfrom.proxy.GetStream(sfromfile);
+                                    DownloadFileTo(stream, sFileGaDocPathTo + "\\" + System.IO.Path.GetFileName(sfromfile));
+                                    stream.Close();
+                                    stream.Dispose();
                                 }
                                 // 図面
                                 foreach (string sfile in fileZuTo) {
                                     System.IO.File.Delete(sfile);
                                 }
                                 foreach (string sfromfile in filelisteZuFrom) {
-                                    System.IO.Stream strm__1 = cfrom.proxy.GetStream(sfromfile);
-                                    DownloadFileTo(strm__1, sFileZuDocPathTo + "\\" + System.IO.Path.GetFileName(sfromfile));
-                                    strm__1.Close();
-                                    strm__1.Dispose();
+                                    System.IO.Stream stream = cfrom.proxy.GetStream(sfromfile);
+                                    DownloadFileTo(stream, sFileZuDocPathTo + "\\" + System.IO.Path.GetFileName(sfromfile));
+                                    stream.Close();
+                                    stream.Dispose();
                                 }
                                 // 通信抑制対応
                                 cfrom.close();

@@ -338,17 +338,17 @@ gazou_path_10
                 r23_tsubo_tanka.Text = topDataSet.Tables[0].Rows[0]["r23_tsubo_tanka"].ToString().Replace("万円", "");
                 r24_m2_tanka.Text = topDataSet.Tables[0].Rows[0]["r24_m2_tanka"].ToString().Replace("万円", "");
                 r26_seiyaku_chinryou.Text = topDataSet.Tables[0].Rows[0]["r26_seiyaku_chinryou"].ToString().Replace("万円", "");
-                string str_shosaiTextBox = topDataSet.Tables[0].Rows[0]["r34_hosyoukin"].ToString();
+                string val_r34_hosyoukin = topDataSet.Tables[0].Rows[0]["r34_hosyoukin"].ToString();
                 // A NULL column comes back as DBNull, whose ToString() is "", so this branch
                 // covers both NULL and empty text. "（なし）" must match exactly, with full-width
                 // parentheses. r45, r283, r285, r289 and r290 test plain "なし" instead.
-                if (string.IsNullOrEmpty(str_shosaiTextBox))
+                if (string.IsNullOrEmpty(val_r34_hosyoukin))
                 {
                     r34_hosyoukin1.Checked = false;
                     r34_hosyoukin2.Text = "";
                     r34_hosyoukin3.Text = "";
                 }
-                else if (str_shosaiTextBox == "（なし）")
+                else if (val_r34_hosyoukin == "（なし）")
                 {
                     r34_hosyoukin1.Checked = true;
                     r34_hosyoukin2.Text = "";
@@ -363,8 +363,8 @@ gazou_path_10
                         // and field 3 takes what precedes "万", giving "10". A missing "万" makes
                         // Substring(0, -1) throw, and the catch clears both. A missing "（" does
                         // not throw: IndexOf gives -1, so field 2 starts from index 0.
-                        r34_hosyoukin2.Text = str_shosaiTextBox.Substring(str_shosaiTextBox.IndexOf("（") + 1).Replace("ヶ月）", "");
-                        r34_hosyoukin3.Text = str_shosaiTextBox.Substring(0, str_shosaiTextBox.IndexOf("万"));
+                        r34_hosyoukin2.Text = val_r34_hosyoukin.Substring(val_r34_hosyoukin.IndexOf("（") + 1).Replace("ヶ月）", "");
+                        r34_hosyoukin3.Text = val_r34_hosyoukin.Substring(0, val_r34_hosyoukin.IndexOf("万"));
                     }
                     catch
                     {
@@ -372,14 +372,14 @@ gazou_path_10
                         r34_hosyoukin3.Text = "";
                     }
                 }
-                string str_shosaiTextBox1 = topDataSet.Tables[0].Rows[0]["r35_kenrikin"].ToString();
-                if (string.IsNullOrEmpty(str_shosaiTextBox1))
+                string val_r35_kenrikin = topDataSet.Tables[0].Rows[0]["r35_kenrikin"].ToString();
+                if (string.IsNullOrEmpty(val_r35_kenrikin))
                 {
                     r35_kenrikin1.Checked = false;
                     r35_kenrikin2.Text = "";
                     r35_kenrikin3.Text = "";
                 }
-                else if (str_shosaiTextBox1 == "（なし）")
+                else if (val_r35_kenrikin == "（なし）")
                 {
                     r35_kenrikin1.Checked = true;
                     r35_kenrikin2.Text = "";
@@ -392,8 +392,8 @@ gazou_path_10
                     {
                         // Same split as r34: "10万円（2ヶ月）" gives "2" and "10"; a missing "万" clears
                         // both.
-                        r35_kenrikin2.Text = str_shosaiTextBox1.Substring(str_shosaiTextBox1.IndexOf("（") + 1).Replace("ヶ月）", "");
-                        r35_kenrikin3.Text = str_shosaiTextBox1.Substring(0, str_shosaiTextBox1.IndexOf("万"));
+                        r35_kenrikin2.Text = val_r35_kenrikin.Substring(val_r35_kenrikin.IndexOf("（") + 1).Replace("ヶ月）", "");
+                        r35_kenrikin3.Text = val_r35_kenrikin.Substring(0, val_r35_kenrikin.IndexOf("万"));
                     }
                     catch
                     {
@@ -401,14 +401,14 @@ gazou_path_10
                         r35_kenrikin3.Text = "";
                     }
                 }
-                string str_shosaiTextBox2 = topDataSet.Tables[0].Rows[0]["r37_reikin"].ToString();
-                if (string.IsNullOrEmpty(str_shosaiTextBox2))
+                string val_r37_reikin = topDataSet.Tables[0].Rows[0]["r37_reikin"].ToString();
+                if (string.IsNullOrEmpty(val_r37_reikin))
                 {
                     r37_reikin1.Checked = false;
                     r37_reikin2.Text = "";
                     r37_reikin3.Text = "";
                 }
-                else if (str_shosaiTextBox2 == "（なし）")
+                else if (val_r37_reikin == "（なし）")
                 {
                     r37_reikin1.Checked = true;
                     r37_reikin2.Text = "";
@@ -421,8 +421,8 @@ gazou_path_10
                     {
                         // Same split as r34: "10万円（2ヶ月）" gives "2" and "10"; a missing "万" clears
                         // both.
-                        r37_reikin2.Text = str_shosaiTextBox2.Substring(str_shosaiTextBox2.IndexOf("（") + 1).Replace("ヶ月）", "");
-                        r37_reikin3.Text = str_shosaiTextBox2.Substring(0, str_shosaiTextBox2.IndexOf("万"));
+                        r37_reikin2.Text = val_r37_reikin.Substring(val_r37_reikin.IndexOf("（") + 1).Replace("ヶ月）", "");
+                        r37_reikin3.Text = val_r37_reikin.Substring(0, val_r37_reikin.IndexOf("万"));
                     }
                     catch
                     {
@@ -430,14 +430,14 @@ gazou_path_10
                         r37_reikin3.Text = "";
                     }
                 }
-                string str_shosaiTextBox3 = topDataSet.Tables[0].Rows[0]["r39_shikikin"].ToString();
-                if (string.IsNullOrEmpty(str_shosaiTextBox3))
+                string val_r39_shikikin = topDataSet.Tables[0].Rows[0]["r39_shikikin"].ToString();
+                if (string.IsNullOrEmpty(val_r39_shikikin))
                 {
                     r39_shikikin1.Checked = false;
                     r39_shikikin2.Text = "";
                     r39_shikikin3.Text = "";
                 }
-                else if (str_shosaiTextBox3 == "（なし）")
+                else if (val_r39_shikikin == "（なし）")
                 {
                     r39_shikikin1.Checked = true;
                     r39_shikikin2.Text = "";
@@ -450,8 +450,8 @@ gazou_path_10
                     {
                         // Same split as r34: "10万円（2ヶ月）" gives "2" and "10"; a missing "万" clears
                         // both.
-                        r39_shikikin2.Text = str_shosaiTextBox3.Substring(str_shosaiTextBox3.IndexOf("（") + 1).Replace("ヶ月）", "");
-                        r39_shikikin3.Text = str_shosaiTextBox3.Substring(0, str_shosaiTextBox3.IndexOf("万"));
+                        r39_shikikin2.Text = val_r39_shikikin.Substring(val_r39_shikikin.IndexOf("（") + 1).Replace("ヶ月）", "");
+                        r39_shikikin3.Text = val_r39_shikikin.Substring(0, val_r39_shikikin.IndexOf("万"));
                     }
                     catch
                     {
@@ -477,28 +477,28 @@ gazou_path_10
                 }
                 r46_getsusu.Text = topDataSet.Tables[0].Rows[0]["r46_getsusu"].ToString().Replace("ヶ月", "");
                 r47_kaiyakubiki_ritsu.Text = topDataSet.Tables[0].Rows[0]["r47_kaiyakubiki_ritsu"].ToString().Replace("%", "");
-                string str_shosaiTextBox4 = topDataSet.Tables[0].Rows[0]["r48_keiyaku_kikan"].ToString();
+                string val_r48_keiyaku_kikan = topDataSet.Tables[0].Rows[0]["r48_keiyaku_kikan"].ToString();
                 try
                 {
                     // The text is split at the first "年". "2年 6ヶ月" gives "2" and, after removing
                     // "ヶ月" and spaces, "6". Without "年", Substring(0, -1) throws before either
                     // field is set, and the catch clears both.
-                    r48_keiyaku_kikan1.Text = str_shosaiTextBox4.Substring(0, str_shosaiTextBox4.IndexOf("年"));
-                    r48_keiyaku_kikan2.Text = str_shosaiTextBox4.Substring(str_shosaiTextBox4.IndexOf("年") + 1).Replace("ヶ月", "").Replace(" ", "");
+                    r48_keiyaku_kikan1.Text = val_r48_keiyaku_kikan.Substring(0, val_r48_keiyaku_kikan.IndexOf("年"));
+                    r48_keiyaku_kikan2.Text = val_r48_keiyaku_kikan.Substring(val_r48_keiyaku_kikan.IndexOf("年") + 1).Replace("ヶ月", "").Replace(" ", "");
                 }
                 catch
                 {
                     r48_keiyaku_kikan1.Text = "";
                     r48_keiyaku_kikan2.Text = "";
                 }
-                string str_shosaiTextBox5 = topDataSet.Tables[0].Rows[0]["r49_keiyaku_kigen"].ToString();
+                string val_r49_keiyaku_kigen = topDataSet.Tables[0].Rows[0]["r49_keiyaku_kigen"].ToString();
                 try
                 {
                     // Split at the first "年": the part before goes to field 1, and the rest loses
                     // "月" and half-width spaces for field 2. Without "年", both fields are cleared
                     // by the catch.
-                    r49_keiyaku_kigen1.Text = str_shosaiTextBox5.Substring(0, str_shosaiTextBox5.IndexOf("年"));
-                    r49_keiyaku_kigen2.Text = str_shosaiTextBox5.Substring(str_shosaiTextBox5.IndexOf("年") + 1).Replace("月", "").Replace(" ", "");
+                    r49_keiyaku_kigen1.Text = val_r49_keiyaku_kigen.Substring(0, val_r49_keiyaku_kigen.IndexOf("年"));
+                    r49_keiyaku_kigen2.Text = val_r49_keiyaku_kigen.Substring(val_r49_keiyaku_kigen.IndexOf("年") + 1).Replace("月", "").Replace(" ", "");
                 }
                 catch
                 {
@@ -718,12 +718,12 @@ gazou_path_10
                 r158_houkou.Text = topDataSet.Tables[0].Rows[0]["r158_houkou"].ToString();
                 r159_hukuin.Text = topDataSet.Tables[0].Rows[0]["r159_hukuin"].ToString().Replace("ｍ", "");
                 r170_genkyou.Text = topDataSet.Tables[0].Rows[0]["r170_genkyou"].ToString();
-                string str_shosaiTextBox6 = topDataSet.Tables[0].Rows[0]["r171_kanseiyotei_nengetsu"].ToString();
+                string val_r171_kanseiyotei_nengetsu = topDataSet.Tables[0].Rows[0]["r171_kanseiyotei_nengetsu"].ToString();
                 try
                 {
-                    r171_kanseiyotei_nengetsu1.Text = str_shosaiTextBox6.Substring(0, str_shosaiTextBox6.IndexOf("年"));
+                    r171_kanseiyotei_nengetsu1.Text = val_r171_kanseiyotei_nengetsu.Substring(0, val_r171_kanseiyotei_nengetsu.IndexOf("年"));
                     // Same split as r49: year part before "年", month part after it without "月".
-                    r171_kanseiyotei_nengetsu2.Text = str_shosaiTextBox6.Substring(str_shosaiTextBox6.IndexOf("年") + 1).Replace("月", "").Replace(" ", "");
+                    r171_kanseiyotei_nengetsu2.Text = val_r171_kanseiyotei_nengetsu.Substring(val_r171_kanseiyotei_nengetsu.IndexOf("年") + 1).Replace("月", "").Replace(" ", "");
                 }
                 catch
                 {

@@ -367,14 +367,14 @@ namespace reins_database_client
 
                     // This deposit-type field has three states. Empty means nothing is set. "（なし）"
                     // means the "none" box is ticked. Anything else is "amount万円（months ヶ月）".
-                    string str = DS.Tables[0].Rows[0]["r34_hosyoukin"].ToString();
-                    if (string.IsNullOrEmpty(str))
+                    string val_r34_hosyoukin = DS.Tables[0].Rows[0]["r34_hosyoukin"].ToString();
+                    if (string.IsNullOrEmpty(val_r34_hosyoukin))
                     {
                         r34_hosyoukin1.Checked = false;
                         r34_hosyoukin2.Text = "";
                         r34_hosyoukin3.Text = "";
                     }
-                    else if (str == "（なし）")
+                    else if (val_r34_hosyoukin == "（なし）")
                     {
                         r34_hosyoukin1.Checked = true;
                         r34_hosyoukin2.Text = "";
@@ -389,10 +389,10 @@ namespace reins_database_client
                             // Example: "10万円（2ヶ月）" gives "2" for the months box and "10" for the
                             // amount box. Without "（", IndexOf gives -1, so the whole string
                             // (minus "ヶ月）") is used rather than throwing.
-                            r34_hosyoukin2.Text = str.Substring((str.IndexOf("（") + 1)).Replace("ヶ月）", "");
+                            r34_hosyoukin2.Text = val_r34_hosyoukin.Substring((val_r34_hosyoukin.IndexOf("（") + 1)).Replace("ヶ月）", "");
                             // Without "万", Substring(0, -1) throws, and the catch clears both
                             // boxes, including the months value already set above.
-                            r34_hosyoukin3.Text = str.Substring(0, str.IndexOf("万"));
+                            r34_hosyoukin3.Text = val_r34_hosyoukin.Substring(0, val_r34_hosyoukin.IndexOf("万"));
                         }
                         catch
                         {
@@ -404,14 +404,14 @@ namespace reins_database_client
 
                     // Same three-state format as the 保証金 field above: empty, "（なし）", or
                     // "amount万円（months ヶ月）".
-                    string str2 = DS.Tables[0].Rows[0]["r35_kenrikin"].ToString();
-                    if (string.IsNullOrEmpty(str2))
+                    string val_r35_kenrikin = DS.Tables[0].Rows[0]["r35_kenrikin"].ToString();
+                    if (string.IsNullOrEmpty(val_r35_kenrikin))
                     {
                         r35_kenrikin1.Checked = false;
                         r35_kenrikin2.Text = "";
                         r35_kenrikin3.Text = "";
                     }
-                    else if (str2 == "（なし）")
+                    else if (val_r35_kenrikin == "（なし）")
                     {
                         r35_kenrikin1.Checked = true;
                         r35_kenrikin2.Text = "";
@@ -423,8 +423,8 @@ namespace reins_database_client
 
                         try
                         {
-                            r35_kenrikin2.Text = str2.Substring((str2.IndexOf("（") + 1)).Replace("ヶ月）", "");
-                            r35_kenrikin3.Text = str2.Substring(0, str2.IndexOf("万"));
+                            r35_kenrikin2.Text = val_r35_kenrikin.Substring((val_r35_kenrikin.IndexOf("（") + 1)).Replace("ヶ月）", "");
+                            r35_kenrikin3.Text = val_r35_kenrikin.Substring(0, val_r35_kenrikin.IndexOf("万"));
                         }
                         catch
                         {
@@ -435,14 +435,14 @@ namespace reins_database_client
                     }
 
                     // Same three-state format as the 保証金 field above.
-                    string str3 = DS.Tables[0].Rows[0]["r37_reikin"].ToString();
-                    if (string.IsNullOrEmpty(str3))
+                    string val_r37_reikin = DS.Tables[0].Rows[0]["r37_reikin"].ToString();
+                    if (string.IsNullOrEmpty(val_r37_reikin))
                     {
                         r37_reikin1.Checked = false;
                         r37_reikin2.Text = "";
                         r37_reikin3.Text = "";
                     }
-                    else if (str3 == "（なし）")
+                    else if (val_r37_reikin == "（なし）")
                     {
                         r37_reikin1.Checked = true;
                         r37_reikin2.Text = "";
@@ -454,8 +454,8 @@ namespace reins_database_client
 
                         try
                         {
-                            r37_reikin2.Text = str3.Substring((str3.IndexOf("（") + 1)).Replace("ヶ月）", "");
-                            r37_reikin3.Text = str3.Substring(0, str3.IndexOf("万"));
+                            r37_reikin2.Text = val_r37_reikin.Substring((val_r37_reikin.IndexOf("（") + 1)).Replace("ヶ月）", "");
+                            r37_reikin3.Text = val_r37_reikin.Substring(0, val_r37_reikin.IndexOf("万"));
                         }
                         catch
                         {
@@ -466,14 +466,14 @@ namespace reins_database_client
                     }
 
                     // Same three-state format as the 保証金 field above.
-                    string str4 = DS.Tables[0].Rows[0]["r39_shikikin"].ToString();
-                    if (string.IsNullOrEmpty(str4))
+                    string val_r39_shikikin = DS.Tables[0].Rows[0]["r39_shikikin"].ToString();
+                    if (string.IsNullOrEmpty(val_r39_shikikin))
                     {
                         r39_shikikin1.Checked = false;
                         r39_shikikin2.Text = "";
                         r39_shikikin3.Text = "";
                     }
-                    else if (str4 == "（なし）")
+                    else if (val_r39_shikikin == "（なし）")
                     {
                         r39_shikikin1.Checked = true;
                         r39_shikikin2.Text = "";
@@ -485,8 +485,8 @@ namespace reins_database_client
 
                         try
                         {
-                            r39_shikikin2.Text = str4.Substring((str4.IndexOf("（") + 1)).Replace("ヶ月）", "");
-                            r39_shikikin3.Text = str4.Substring(0, str4.IndexOf("万"));
+                            r39_shikikin2.Text = val_r39_shikikin.Substring((val_r39_shikikin.IndexOf("（") + 1)).Replace("ヶ月）", "");
+                            r39_shikikin3.Text = val_r39_shikikin.Substring(0, val_r39_shikikin.IndexOf("万"));
                         }
                         catch
                         {
@@ -523,11 +523,11 @@ namespace reins_database_client
 
                     // Expects "years年 monthsヶ月". Example: "2年 6ヶ月" gives "2" and "6". Without "年",
                     // Substring(0, -1) throws, and both boxes are cleared.
-                    string str5 = DS.Tables[0].Rows[0]["r48_keiyaku_kikan"].ToString();
+                    string val_r48_keiyaku_kikan = DS.Tables[0].Rows[0]["r48_keiyaku_kikan"].ToString();
                     try
                     {
-                        r48_keiyaku_kikan1.Text = str5.Substring(0, str5.IndexOf("年"));
-                        r48_keiyaku_kikan2.Text = str5.Substring((str5.IndexOf("年") + 1)).Replace("ヶ月", "").Replace(" ", "");
+                        r48_keiyaku_kikan1.Text = val_r48_keiyaku_kikan.Substring(0, val_r48_keiyaku_kikan.IndexOf("年"));
+                        r48_keiyaku_kikan2.Text = val_r48_keiyaku_kikan.Substring((val_r48_keiyaku_kikan.IndexOf("年") + 1)).Replace("ヶ月", "").Replace(" ", "");
                     }
                     catch
                     {
@@ -538,11 +538,11 @@ namespace reins_database_client
 
                     // Expects "year年 month月". Example: "2025年 3月" gives "2025" and "3". Spaces are
                     // removed only from the month part.
-                    string str6 = DS.Tables[0].Rows[0]["r49_keiyaku_kigen"].ToString();
+                    string val_r49_keiyaku_kigen = DS.Tables[0].Rows[0]["r49_keiyaku_kigen"].ToString();
                     try
                     {
-                        r49_keiyaku_kigen1.Text = str6.Substring(0, str6.IndexOf("年"));
-                        r49_keiyaku_kigen2.Text = str6.Substring((str6.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
+                        r49_keiyaku_kigen1.Text = val_r49_keiyaku_kigen.Substring(0, val_r49_keiyaku_kigen.IndexOf("年"));
+                        r49_keiyaku_kigen2.Text = val_r49_keiyaku_kigen.Substring((val_r49_keiyaku_kigen.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
                     }
                     catch
                     {
@@ -624,11 +624,11 @@ namespace reins_database_client
                     // box, the rest to the second. Spaces are removed from both. Without ")",
                     // IndexOf+1 is 0, so the first box is empty and the second gets the whole
                     // string, and nothing throws.
-                    string str7 = DS.Tables[0].Rows[0]["r119_chiku_nengetsu"].ToString();
+                    string val_r119_chiku_nengetsu = DS.Tables[0].Rows[0]["r119_chiku_nengetsu"].ToString();
                     try
                     {
-                        r119_chiku_nengetsu1.Text = str7.Substring(0, str7.IndexOf(")") + 1).Replace(" ","");
-                        r119_chiku_nengetsu2.Text = str7.Substring(str7.IndexOf(")") + 1).Replace(" ", "");
+                        r119_chiku_nengetsu1.Text = val_r119_chiku_nengetsu.Substring(0, val_r119_chiku_nengetsu.IndexOf(")") + 1).Replace(" ","");
+                        r119_chiku_nengetsu2.Text = val_r119_chiku_nengetsu.Substring(val_r119_chiku_nengetsu.IndexOf(")") + 1).Replace(" ", "");
                     }
                     catch
                     {
@@ -779,11 +779,11 @@ namespace reins_database_client
 
                     // Same "year年 month月" split as 契約期限 above, with the same clearing when "年" is
                     // missing.
-                    string str8 = DS.Tables[0].Rows[0]["r171_kanseiyotei_nengetsu"].ToString();
+                    string val_r171_kanseiyotei_nengetsu = DS.Tables[0].Rows[0]["r171_kanseiyotei_nengetsu"].ToString();
                     try
                     {
-                        r171_kanseiyotei_nengetsu1.Text = str8.Substring(0, str8.IndexOf("年"));
-                        r171_kanseiyotei_nengetsu2.Text = str8.Substring((str8.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
+                        r171_kanseiyotei_nengetsu1.Text = val_r171_kanseiyotei_nengetsu.Substring(0, val_r171_kanseiyotei_nengetsu.IndexOf("年"));
+                        r171_kanseiyotei_nengetsu2.Text = val_r171_kanseiyotei_nengetsu.Substring((val_r171_kanseiyotei_nengetsu.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
                     }
                     catch
                     {
@@ -808,8 +808,8 @@ namespace reins_database_client
 
                     // Only the exact text "不可" ticks the box. Any other value, including empty,
                     // leaves it unticked.
-                    string str9 = DS.Tables[0].Rows[0]["r194_saikenchiku"].ToString();
-                    if (str9 == "不可")
+                    string val_r194_saikenchiku = DS.Tables[0].Rows[0]["r194_saikenchiku"].ToString();
+                    if (val_r194_saikenchiku == "不可")
                     {
                         r194_saikenchiku.Checked = true;
                     }
@@ -837,11 +837,11 @@ namespace reins_database_client
                     // Expects "minutes分metresｍ". Example: "5分400ｍ" gives "400" to the first box
                     // and "5" to the second. Without "分", IndexOf+1 is 0, so the first box gets
                     // the whole string and the second is empty, with no exception.
-                    string str10 = DS.Tables[0].Rows[0]["r208_eki_yori_toho"].ToString();
+                    string val_r208_eki_yori_toho = DS.Tables[0].Rows[0]["r208_eki_yori_toho"].ToString();
                     try
                     {
-                        r208_eki_yori_toho1.Text = str10.Substring(str10.IndexOf("分") + 1).Replace("ｍ", "");
-                        r208_eki_yori_toho2.Text = str10.Substring(0, str10.IndexOf("分") + 1).Replace("分", "");
+                        r208_eki_yori_toho1.Text = val_r208_eki_yori_toho.Substring(val_r208_eki_yori_toho.IndexOf("分") + 1).Replace("ｍ", "");
+                        r208_eki_yori_toho2.Text = val_r208_eki_yori_toho.Substring(0, val_r208_eki_yori_toho.IndexOf("分") + 1).Replace("分", "");
                     }
                     catch
                     {
@@ -855,11 +855,11 @@ namespace reins_database_client
                     r210_eki_yori_basu.Text = DS.Tables[0].Rows[0]["r210_eki_yori_basu"].ToString().Replace("分", "");
 
                     // Same "minutes分metresｍ" split as the walking distance from the station above.
-                    string str11 = DS.Tables[0].Rows[0]["r211_basutei_yori_toho"].ToString();
+                    string val_r211_basutei_yori_toho = DS.Tables[0].Rows[0]["r211_basutei_yori_toho"].ToString();
                     try
                     {
-                        r211_basutei_yori_toho1.Text = str11.Substring(str11.IndexOf("分") + 1).Replace("ｍ", "");
-                        r211_basutei_yori_toho2.Text = str11.Substring(0, str11.IndexOf("分") + 1).Replace("分", "");
+                        r211_basutei_yori_toho1.Text = val_r211_basutei_yori_toho.Substring(val_r211_basutei_yori_toho.IndexOf("分") + 1).Replace("ｍ", "");
+                        r211_basutei_yori_toho2.Text = val_r211_basutei_yori_toho.Substring(0, val_r211_basutei_yori_toho.IndexOf("分") + 1).Replace("分", "");
                     }
                     catch
                     {
@@ -872,11 +872,11 @@ namespace reins_database_client
                     r214_sonota_kotsu.Text = DS.Tables[0].Rows[0]["r214_sonota_kotsu"].ToString();
 
                     // Same "minutes分metresｍ" split as the walking distance from the station above.
-                    string str12 = DS.Tables[0].Rows[0]["r215_kotsu"].ToString();
+                    string val_r215_kotsu = DS.Tables[0].Rows[0]["r215_kotsu"].ToString();
                     try
                     {
-                        r215_kotsu1.Text = str12.Substring(str12.IndexOf("分") + 1).Replace("ｍ", "");
-                        r215_kotsu2.Text = str12.Substring(0, str12.IndexOf("分") + 1).Replace("分", "");
+                        r215_kotsu1.Text = val_r215_kotsu.Substring(val_r215_kotsu.IndexOf("分") + 1).Replace("ｍ", "");
+                        r215_kotsu2.Text = val_r215_kotsu.Substring(0, val_r215_kotsu.IndexOf("分") + 1).Replace("分", "");
                     }
                     catch
                     {
@@ -888,11 +888,11 @@ namespace reins_database_client
                     r217_eki_name.Text = DS.Tables[0].Rows[0]["r217_eki_name"].ToString();
 
                     // Same "minutes分metresｍ" split as the first walking distance.
-                    string str13 = DS.Tables[0].Rows[0]["r218_eki_yori_toho"].ToString();
+                    string val_r218_eki_yori_toho = DS.Tables[0].Rows[0]["r218_eki_yori_toho"].ToString();
                     try
                     {
-                        r218_eki_yori_toho1.Text = str13.Substring(str13.IndexOf("分") + 1).Replace("ｍ", "");
-                        r218_eki_yori_toho2.Text = str13.Substring(0, str13.IndexOf("分") + 1).Replace("分", "");
+                        r218_eki_yori_toho1.Text = val_r218_eki_yori_toho.Substring(val_r218_eki_yori_toho.IndexOf("分") + 1).Replace("ｍ", "");
+                        r218_eki_yori_toho2.Text = val_r218_eki_yori_toho.Substring(0, val_r218_eki_yori_toho.IndexOf("分") + 1).Replace("分", "");
                     }
                     catch
                     {
@@ -904,11 +904,11 @@ namespace reins_database_client
                     r220_eki_yori_basu.Text = DS.Tables[0].Rows[0]["r220_eki_yori_basu"].ToString().Replace("分", "");
 
                     // Same "minutes分metresｍ" split as the first walking distance.
-                    string str14 = DS.Tables[0].Rows[0]["r221_basutei_yori_toho"].ToString();
+                    string val_r221_basutei_yori_toho = DS.Tables[0].Rows[0]["r221_basutei_yori_toho"].ToString();
                     try
                     {
-                        r221_basutei_yori_toho1.Text = str14.Substring(str14.IndexOf("分") + 1).Replace("ｍ", "");
-                        r221_basutei_yori_toho2.Text = str14.Substring(0, str14.IndexOf("分") + 1).Replace("分", "");
+                        r221_basutei_yori_toho1.Text = val_r221_basutei_yori_toho.Substring(val_r221_basutei_yori_toho.IndexOf("分") + 1).Replace("ｍ", "");
+                        r221_basutei_yori_toho2.Text = val_r221_basutei_yori_toho.Substring(0, val_r221_basutei_yori_toho.IndexOf("分") + 1).Replace("分", "");
                     }
                     catch
                     {
@@ -932,17 +932,17 @@ namespace reins_database_client
                     // is whatever remains after the mode word, "分" and spaces are removed.
                     // Example: "徒歩 5分" gives "徒歩" and "5". A value with neither word clears both
                     // boxes.
-                    string str18 = DS.Tables[0].Rows[0]["r250_jikan"].ToString();
+                    string val_r250_jikan = DS.Tables[0].Rows[0]["r250_jikan"].ToString();
 
-                    if (str18.IndexOf("徒歩") >= 0)
+                    if (val_r250_jikan.IndexOf("徒歩") >= 0)
                     {
                         r250_jikan1.Text = "徒歩";
-                        r250_jikan2.Text = str18.Replace("徒歩", "").Replace("分", "").Replace(" ", "");
+                        r250_jikan2.Text = val_r250_jikan.Replace("徒歩", "").Replace("分", "").Replace(" ", "");
                     }
-                    else if (str18.IndexOf("車") >= 0)
+                    else if (val_r250_jikan.IndexOf("車") >= 0)
                     {
                         r250_jikan1.Text = "車";
-                        r250_jikan2.Text = str18.Replace("車", "").Replace("分", "").Replace(" ", "");
+                        r250_jikan2.Text = val_r250_jikan.Replace("車", "").Replace("分", "").Replace(" ", "");
                     }
                     else
                     {
@@ -958,8 +958,8 @@ namespace reins_database_client
 
                     // The comparison is made after removing "円", so both "無料" and "無料円" tick the
                     // free box.
-                    string str19 = DS.Tables[0].Rows[0]["r267_tsukigaku"].ToString().Replace("円", "");
-                    if (str19 == "無料")
+                    string val_r267_tsukigaku = DS.Tables[0].Rows[0]["r267_tsukigaku"].ToString().Replace("円", "");
+                    if (val_r267_tsukigaku == "無料")
                     {
                         r267_tsukigaku1.Text = "";
                         r267_tsukigaku2.Checked = true;
@@ -972,8 +972,8 @@ namespace reins_database_client
 
                     // Expects "amount円（months ヶ月）". Example: "50000円（1ヶ月）" gives "50000" and "1".
                     // Without "円", Substring(0, -1) throws, and both boxes are cleared.
-                    string str20 = DS.Tables[0].Rows[0]["r270_shikikin"].ToString();
-                    if (string.IsNullOrEmpty(str20))
+                    string val_r270_shikikin = DS.Tables[0].Rows[0]["r270_shikikin"].ToString();
+                    if (string.IsNullOrEmpty(val_r270_shikikin))
                     {
                         r270_shikikin1.Text = "";
                         r270_shikikin2.Text = "";
@@ -982,8 +982,8 @@ namespace reins_database_client
                     {
                         try
                         {
-                            r270_shikikin1.Text = str20.Substring(0, str20.IndexOf("円"));
-                            r270_shikikin2.Text = str20.Substring(str20.IndexOf("（") + 1).Replace("ヶ月）", "");
+                            r270_shikikin1.Text = val_r270_shikikin.Substring(0, val_r270_shikikin.IndexOf("円"));
+                            r270_shikikin2.Text = val_r270_shikikin.Substring(val_r270_shikikin.IndexOf("（") + 1).Replace("ヶ月）", "");
                         }
                         catch
                         {
@@ -994,8 +994,8 @@ namespace reins_database_client
                     }
 
                     // Same "amount円（months ヶ月）" split as the 敷金 field above.
-                    string str21 = DS.Tables[0].Rows[0]["r271_reikin"].ToString();
-                    if (string.IsNullOrEmpty(str21))
+                    string val_r271_reikin = DS.Tables[0].Rows[0]["r271_reikin"].ToString();
+                    if (string.IsNullOrEmpty(val_r271_reikin))
                     {
                         r271_reikin1.Text = "";
                         r271_reikin2.Text = "";
@@ -1004,8 +1004,8 @@ namespace reins_database_client
                     {
                         try
                         {
-                            r271_reikin1.Text = str21.Substring(0, str21.IndexOf("円"));
-                            r271_reikin2.Text = str21.Substring(str21.IndexOf("（") + 1).Replace("ヶ月）", "");
+                            r271_reikin1.Text = val_r271_reikin.Substring(0, val_r271_reikin.IndexOf("円"));
+                            r271_reikin2.Text = val_r271_reikin.Substring(val_r271_reikin.IndexOf("（") + 1).Replace("ヶ月）", "");
                         }
                         catch
                         {
@@ -1026,15 +1026,15 @@ namespace reins_database_client
                     // becomes "10000 12000 5000 ", which splits into four parts with an empty last
                     // one. That is why the length must be 4 and only the first three parts are
                     // used.
-                    string str23 = DS.Tables[0].Rows[0]["r283_kanrihi"].ToString();
-                    if (string.IsNullOrEmpty(str23))
+                    string val_r283_kanrihi = DS.Tables[0].Rows[0]["r283_kanrihi"].ToString();
+                    if (string.IsNullOrEmpty(val_r283_kanrihi))
                     {
                         r283_kanrihi1.Checked = false;
                         r283_kanrihi2.Text = "";
                         r283_kanrihi3.Text = "";
                         r283_kanrihi4.Text = "";
                     }
-                    else if (str23 == "なし")
+                    else if (val_r283_kanrihi == "なし")
                     {
                         r283_kanrihi1.Checked = true;
                         r283_kanrihi2.Text = "";
@@ -1046,7 +1046,7 @@ namespace reins_database_client
                         r283_kanrihi1.Checked = false;
                         // "、" and "～" are removed, not turned into spaces, so the "円" markers
                         // alone separate the amounts.
-                        string[] words283 = str23.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
+                        string[] words283 = val_r283_kanrihi.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
                         if (words283.Length == 4)
                         {
                             r283_kanrihi2.Text = words283[0];
@@ -1064,15 +1064,15 @@ namespace reins_database_client
                     r284_syohizei.Text = DS.Tables[0].Rows[0]["r284_syohizei"].ToString().Replace("円", "");
 
                     // Same format and four-part rule as the 管理費 field above.
-                    string str24 = DS.Tables[0].Rows[0]["r285_kyouekihi"].ToString();
-                    if (string.IsNullOrEmpty(str24))
+                    string val_r285_kyouekihi = DS.Tables[0].Rows[0]["r285_kyouekihi"].ToString();
+                    if (string.IsNullOrEmpty(val_r285_kyouekihi))
                     {
                         r285_kyouekihi1.Checked = false;
                         r285_kyouekihi2.Text = "";
                         r285_kyouekihi3.Text = "";
                         r285_kyouekihi4.Text = "";
                     }
-                    else if (str24 == "なし")
+                    else if (val_r285_kyouekihi == "なし")
                     {
                         r285_kyouekihi1.Checked = true;
                         r285_kyouekihi2.Text = "";
@@ -1082,7 +1082,7 @@ namespace reins_database_client
                     else
                     {
                         r285_kyouekihi1.Checked = false;
-                        string[] words284 = str24.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
+                        string[] words284 = val_r285_kyouekihi.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
                         if (words284.Length == 4)
                         {
                             r285_kyouekihi2.Text = words284[0];
@@ -1102,15 +1102,15 @@ namespace reins_database_client
 
 
                     // Same format and four-part rule as the 管理費 field above.
-                    string str26 = DS.Tables[0].Rows[0]["r289_syuzen_tsumitatekin"].ToString();
-                    if (string.IsNullOrEmpty(str26))
+                    string val_r289_syuzen_tsumitatekin = DS.Tables[0].Rows[0]["r289_syuzen_tsumitatekin"].ToString();
+                    if (string.IsNullOrEmpty(val_r289_syuzen_tsumitatekin))
                     {
                         r289_syuzen_tsumitatekin1.Checked = false;
                         r289_syuzen_tsumitatekin2.Text = "";
                         r289_syuzen_tsumitatekin3.Text = "";
                         r289_syuzen_tsumitatekin4.Text = "";
                     }
-                    else if (str26 == "なし")
+                    else if (val_r289_syuzen_tsumitatekin == "なし")
                     {
                         r289_syuzen_tsumitatekin1.Checked = true;
                         r289_syuzen_tsumitatekin2.Text = "";
@@ -1120,7 +1120,7 @@ namespace reins_database_client
                     else
                     {
                         r289_syuzen_tsumitatekin1.Checked = false;
-                        string[] words287 = str26.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
+                        string[] words287 = val_r289_syuzen_tsumitatekin.Replace("円", " ").Replace("、", "").Replace("～", "").Split();
                         if (words287.Length == 4)
                         {
                             r289_syuzen_tsumitatekin2.Text = words287[0];
@@ -1135,11 +1135,11 @@ namespace reins_database_client
                         }
                     }
 
-                    string str28 = DS.Tables[0].Rows[0]["r290_sonota_ichijikin"].ToString();
+                    string val_r290_sonota_ichijikin = DS.Tables[0].Rows[0]["r290_sonota_ichijikin"].ToString();
 
                     // Only the exact text "なし" ticks the box. The stored amount is not shown
                     // anywhere here.
-                    if (str28 == "なし")
+                    if (val_r290_sonota_ichijikin == "なし")
                     {
                         r290_sonota_ichijikin.Checked = true;
                     }
@@ -1161,11 +1161,11 @@ namespace reins_database_client
                     r315_torihiki_jyoukyou_hosoku.Text = DS.Tables[0].Rows[0]["r315_torihiki_jyoukyou_hosoku"].ToString();
 
 
-                    string str29 = DS.Tables[0].Rows[0]["r316_torihiki_jyouken_yukou_kigen"].ToString();
+                    string val_r316_torihiki_jyouken_yukou_kigen = DS.Tables[0].Rows[0]["r316_torihiki_jyouken_yukou_kigen"].ToString();
                     // The date is split into year, month and day boxes without leading zeros.
                     // Example: a value that parses as 2025-03-07 gives "2025", "3" and "7".
                     // Anything that does not parse clears all three.
-                    if (DateTime.TryParse(str29, out d4))
+                    if (DateTime.TryParse(val_r316_torihiki_jyouken_yukou_kigen, out d4))
                     {
                         r316_torihiki_jyouken_yukou_kigen1.Text = d4.Year.ToString();
                         r316_torihiki_jyouken_yukou_kigen2.Text = d4.Month.ToString();
@@ -1179,9 +1179,9 @@ namespace reins_database_client
                     }
 
 
-                    string str30 = DS.Tables[0].Rows[0]["r317_baikai_keiyaku_nengappi"].ToString();
+                    string val_r317_baikai_keiyaku_nengappi = DS.Tables[0].Rows[0]["r317_baikai_keiyaku_nengappi"].ToString();
                     // Same year/month/day split as the 取引条件有効期限 field above.
-                    if (DateTime.TryParse(str30, out d4))
+                    if (DateTime.TryParse(val_r317_baikai_keiyaku_nengappi, out d4))
                     {
                         r317_baikai_keiyaku_nengappi1.Text = d4.Year.ToString();
                         r317_baikai_keiyaku_nengappi2.Text = d4.Month.ToString();
@@ -1205,10 +1205,10 @@ namespace reins_database_client
                     r324_housyu_kagetsu.Text = DS.Tables[0].Rows[0]["r324_housyu_kagetsu"].ToString().Replace("ヶ月","");
                     r325_housyu_gaku.Text = DS.Tables[0].Rows[0]["r325_housyu_gaku"].ToString().Replace("円", "");
 
-                    string str31 = DS.Tables[0].Rows[0]["r327_owner_change"].ToString();
+                    string val_r327_owner_change = DS.Tables[0].Rows[0]["r327_owner_change"].ToString();
 
                     // Only the exact text "あり" ticks the box.
-                    if (str31 == "あり")
+                    if (val_r327_owner_change == "あり")
                     {
                         r327_owner_change.Checked = true;
                     }
@@ -1228,11 +1228,11 @@ namespace reins_database_client
 
                     // Same "year年 month月" split as 契約期限, with both boxes cleared when "年" is
                     // missing.
-                    string str33 = DS.Tables[0].Rows[0]["r333_hikiwatashi_nengetsu"].ToString();
+                    string val_r333_hikiwatashi_nengetsu = DS.Tables[0].Rows[0]["r333_hikiwatashi_nengetsu"].ToString();
                     try
                     {
-                        r333_hikiwatashi_nengetsu1.Text = str33.Substring(0, str33.IndexOf("年"));
-                        r333_hikiwatashi_nengetsu2.Text = str33.Substring((str33.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
+                        r333_hikiwatashi_nengetsu1.Text = val_r333_hikiwatashi_nengetsu.Substring(0, val_r333_hikiwatashi_nengetsu.IndexOf("年"));
+                        r333_hikiwatashi_nengetsu2.Text = val_r333_hikiwatashi_nengetsu.Substring((val_r333_hikiwatashi_nengetsu.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
                     }
                     catch
                     {
@@ -1246,11 +1246,11 @@ namespace reins_database_client
 
 
                     // Same "year年 month月" split as 契約期限.
-                    string str34 = DS.Tables[0].Rows[0]["r336_nyukyo_nengetsu"].ToString();
+                    string val_r336_nyukyo_nengetsu = DS.Tables[0].Rows[0]["r336_nyukyo_nengetsu"].ToString();
                     try
                     {
-                        r336_nyukyo_nengetsu1.Text = str34.Substring(0, str34.IndexOf("年"));
-                        r336_nyukyo_nengetsu2.Text = str34.Substring((str34.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
+                        r336_nyukyo_nengetsu1.Text = val_r336_nyukyo_nengetsu.Substring(0, val_r336_nyukyo_nengetsu.IndexOf("年"));
+                        r336_nyukyo_nengetsu2.Text = val_r336_nyukyo_nengetsu.Substring((val_r336_nyukyo_nengetsu.IndexOf("年") + 1)).Replace("月", "").Replace(" ", "");
                     }
                     catch
                     {
@@ -1263,11 +1263,11 @@ namespace reins_database_client
 
 
                     // Same "years年 monthsヶ月" split as 契約期間.
-                    string str35 = DS.Tables[0].Rows[0]["r341_tatemono_chintaisyaku_kikan"].ToString();
+                    string val_r341_tatemono_chintaisyaku_kikan = DS.Tables[0].Rows[0]["r341_tatemono_chintaisyaku_kikan"].ToString();
                     try
                     {
-                        r341_tatemono_chintaisyaku_kikan1.Text = str35.Substring(0, str35.IndexOf("年"));
-                        r341_tatemono_chintaisyaku_kikan2.Text = str35.Substring((str35.IndexOf("年") + 1)).Replace("ヶ月", "").Replace(" ", "");
+                        r341_tatemono_chintaisyaku_kikan1.Text = val_r341_tatemono_chintaisyaku_kikan.Substring(0, val_r341_tatemono_chintaisyaku_kikan.IndexOf("年"));
+                        r341_tatemono_chintaisyaku_kikan2.Text = val_r341_tatemono_chintaisyaku_kikan.Substring((val_r341_tatemono_chintaisyaku_kikan.IndexOf("年") + 1)).Replace("ヶ月", "").Replace(" ", "");
                     }
                     catch
                     {
