@@ -29,13 +29,13 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_file_name_8.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else if (this.pic_temp_8.Image == null || this.pic_temp_8.ImageLocation == "")
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
-        else if (MessageBox.Show((IWin32Window) this, "画像をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+        else if (MessageBox.Show(this, "画像をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
         {
           SaveFileDialog saveFileDialog = new SaveFileDialog();
           saveFileDialog.FileName = "";
@@ -78,13 +78,13 @@ namespace reins_database_client
             }
             else
               this.pic_temp_8.Image.Save(saveFileDialog.FileName, ImageFormat.Bmp);
-            int num = (int) MessageBox.Show((IWin32Window) this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -98,7 +98,7 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
@@ -132,20 +132,20 @@ namespace reins_database_client
             else
             {
               zumen_form zumenForm = new zumen_form(path1);
-              int num1 = (int) ((Form) zumenForm).ShowDialog((IWin32Window) this);
-              ((Form) zumenForm).Close();
+              zumenForm.ShowDialog(this);
+              zumenForm.Close();
               zumenForm.Dispose();
             }
           }
           else
           {
-            int num2 = (int) MessageBox.Show((IWin32Window) this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           }
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -161,7 +161,7 @@ namespace reins_database_client
         // replaced.
         if (this.pic_zumen_8.Image != null)
         {
-          if (MessageBox.Show((IWin32Window) this, "既に図面が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "既に図面が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
         }
         OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -211,7 +211,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -224,11 +224,11 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
-          if (MessageBox.Show((IWin32Window) this, "図面を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "図面を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
           // Clears the picture first, so later download checks see the slot as empty.
           this.pic_zumen_8.Image = (System.Drawing.Image) null;
@@ -242,7 +242,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -255,13 +255,13 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_zumen_file_name_8.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else if (this.pic_zumen_8.Image == null || this.pic_zumen_8.ImageLocation == "")
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
-        else if (MessageBox.Show((IWin32Window) this, "図面をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+        else if (MessageBox.Show(this, "図面をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
         {
           // A PDF plan is exported by copying the stored file, because the picture box holds only
           // its first-page thumbnail. Image plans are re-encoded from the displayed picture
@@ -344,12 +344,12 @@ namespace reins_database_client
             else
               this.pic_zumen_8.Image.Save(saveFileDialog.FileName, ImageFormat.Bmp);
           }
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+          MessageBox.Show(this, "図面をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -363,7 +363,7 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_file_name_9.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
@@ -386,19 +386,19 @@ namespace reins_database_client
           if (File.Exists(path1))
           {
             temp_form tempForm = new temp_form(path1);
-            int num1 = (int) ((Form) tempForm).ShowDialog((IWin32Window) this);
-            ((Form) tempForm).Close();
+            tempForm.ShowDialog(this);
+            tempForm.Close();
             tempForm.Dispose();
           }
           else
           {
-            int num2 = (int) MessageBox.Show((IWin32Window) this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           }
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -412,7 +412,7 @@ namespace reins_database_client
       {
         if (this.pic_temp_9.Image != null)
         {
-          if (MessageBox.Show((IWin32Window) this, "既に画像が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "既に画像が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
         }
         OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -442,7 +442,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -456,11 +456,11 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_file_name_9.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
-          if (MessageBox.Show((IWin32Window) this, "画像を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "画像を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
           this.pic_temp_9.Image = (System.Drawing.Image) null;
           this.pic_temp_9.ImageLocation = "";
@@ -473,7 +473,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -487,13 +487,13 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_file_name_9.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "画像が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else if (this.pic_temp_9.Image == null || this.pic_temp_9.ImageLocation == "")
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "ここに画像が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
-        else if (MessageBox.Show((IWin32Window) this, "画像をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+        else if (MessageBox.Show(this, "画像をダウンロードします。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
         {
           SaveFileDialog saveFileDialog = new SaveFileDialog();
           saveFileDialog.FileName = "";
@@ -533,13 +533,13 @@ namespace reins_database_client
             }
             else
               this.pic_temp_9.Image.Save(saveFileDialog.FileName, ImageFormat.Bmp);
-            int num = (int) MessageBox.Show((IWin32Window) this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -552,7 +552,7 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_zumen_file_name_9.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
@@ -579,20 +579,20 @@ namespace reins_database_client
             else
             {
               zumen_form zumenForm = new zumen_form(path1);
-              int num1 = (int) ((Form) zumenForm).ShowDialog((IWin32Window) this);
-              ((Form) zumenForm).Close();
+              zumenForm.ShowDialog(this);
+              zumenForm.Close();
               zumenForm.Dispose();
             }
           }
           else
           {
-            int num2 = (int) MessageBox.Show((IWin32Window) this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(this, "ここに図面が登録されていましたが、現在は削除されています。\r\n一時保存の保存期間を過ぎて削除された可能性があります。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           }
         }
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -605,7 +605,7 @@ namespace reins_database_client
       {
         if (this.pic_zumen_9.Image != null)
         {
-          if (MessageBox.Show((IWin32Window) this, "既に図面が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "既に図面が追加されていますが、\r\n追加してもよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
         }
         OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -647,7 +647,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
@@ -661,11 +661,11 @@ namespace reins_database_client
       {
         if (string.IsNullOrEmpty(this.txt_zumen_file_name_9.Text))
         {
-          int num = (int) MessageBox.Show((IWin32Window) this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show(this, "図面が登録されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
-          if (MessageBox.Show((IWin32Window) this, "図面を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+          if (MessageBox.Show(this, "図面を削除します。\r\nよろしいですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             return;
           this.pic_zumen_9.Image = (System.Drawing.Image) null;
           this.pic_zumen_9.ImageLocation = "";
@@ -678,7 +678,7 @@ namespace reins_database_client
       }
       catch (Exception ex)
       {
-        int num = (int) MessageBox.Show((IWin32Window) this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(this, ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
   }

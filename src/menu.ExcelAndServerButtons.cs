@@ -371,11 +371,11 @@ namespace reins_database_client
                                 // sit at 10 and 18, so Substring(11, 7) gives img\123. With no
                                 // quote, or only one, the range test fails and the cell is
                                 // skipped.
-                                int num1 = pdf_path.IndexOf('"');
-                                int num2 = pdf_path.IndexOf('"', num1 + 1);
-                                if (num1 >= 0 && num1 < num2)
+                                int open_quote = pdf_path.IndexOf('"');
+                                int close_quote = pdf_path.IndexOf('"', open_quote + 1);
+                                if (open_quote >= 0 && open_quote < close_quote)
                                 {
-                                    string zumen = pdf_path.Substring(num1 + 1, num2 - num1 - 1);
+                                    string zumen = pdf_path.Substring(open_quote + 1, close_quote - open_quote - 1);
                                     // A folder is read only if it resolves inside the
                                     // spreadsheet's own folder, so a name whose .. segments climb
                                     // out is skipped. p_excel_folder is set by import_data_excel,
@@ -414,11 +414,11 @@ namespace reins_database_client
                         {
                             if (!string.IsNullOrEmpty(g_no))
                             {
-                                int num1 = label_caption.IndexOf('"');
-                                int num2 = label_caption.IndexOf('"', num1 + 1);
-                                if (num1 >= 0 && num1 < num2)
+                                int open_quote = label_caption.IndexOf('"');
+                                int close_quote = label_caption.IndexOf('"', open_quote + 1);
+                                if (open_quote >= 0 && open_quote < close_quote)
                                 {
-                                    string gaifu = label_caption.Substring(num1 + 1, num2 - num1 - 1);
+                                    string gaifu = label_caption.Substring(open_quote + 1, close_quote - open_quote - 1);
                                     if (is_under_folder(p_excel_folder, p_excel_folder + "\\" + gaifu) && System.IO.File.Exists(p_excel_folder + "\\" + gaifu))
                                     {
                                         // Only the first drawing slot is ever filled, and mode 1
@@ -437,11 +437,11 @@ namespace reins_database_client
                         {
                             if (!string.IsNullOrEmpty(g_no))
                             {
-                                int num1 = pdf_path.IndexOf('"');
-                                int num2 = pdf_path.IndexOf('"', num1 + 1);
-                                if (num1 >= 0 && num1 < num2)
+                                int open_quote = pdf_path.IndexOf('"');
+                                int close_quote = pdf_path.IndexOf('"', open_quote + 1);
+                                if (open_quote >= 0 && open_quote < close_quote)
                                 {
-                                    string zumen = pdf_path.Substring(num1 + 1, num2 - num1 - 1);
+                                    string zumen = pdf_path.Substring(open_quote + 1, close_quote - open_quote - 1);
                                     if (is_under_folder(p_excel_folder, p_excel_folder + "\\" + zumen) && System.IO.Directory.Exists(p_excel_folder + "\\" + zumen))
                                     {
                                         string[] g_pass = System.IO.Directory.GetFiles(p_excel_folder + "\\" + zumen);
@@ -477,11 +477,11 @@ namespace reins_database_client
                         {
                             if (!string.IsNullOrEmpty(g_no))
                             {
-                                int num1 = label_caption.IndexOf('"');
-                                int num2 = label_caption.IndexOf('"', num1 + 1);
-                                if (num1 >= 0 && num1 < num2)
+                                int open_quote = label_caption.IndexOf('"');
+                                int close_quote = label_caption.IndexOf('"', open_quote + 1);
+                                if (open_quote >= 0 && open_quote < close_quote)
                                 {
-                                    string gaifu = label_caption.Substring(num1 + 1, num2 - num1 - 1);
+                                    string gaifu = label_caption.Substring(open_quote + 1, close_quote - open_quote - 1);
                                     if (is_under_folder(p_excel_folder, p_excel_folder + "\\" + gaifu) && System.IO.File.Exists(p_excel_folder + "\\" + gaifu))
                                     {
                                         // The PDF is renamed to g_no_1.pdf. dx_static\物件図面 must
