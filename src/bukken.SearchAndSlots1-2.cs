@@ -374,6 +374,9 @@ namespace reins_database_client {
                     case ".TIF":
                         pic_temp_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -783,6 +786,9 @@ namespace reins_database_client {
                         case ".TIF":
                             pic_zumen_1.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -1073,6 +1079,9 @@ namespace reins_database_client {
                     case ".TIF":
                         pic_temp_2.Image.Save(d.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);

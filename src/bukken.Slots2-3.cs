@@ -378,6 +378,9 @@ namespace reins_database_client
                         case ".TIFF":
                             this.pic_zumen_2.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -639,6 +642,9 @@ namespace reins_database_client
                     case ".TIFF":
                         this.pic_temp_3.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -116,7 +116,8 @@ namespace reins_database_client
                             pic_zumen_3.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
                         default:
-                            break;
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -365,7 +366,8 @@ namespace reins_database_client
                         pic_temp_4.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
                     default:
-                     break;
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 //ダウンロードエンドメッセージを表示する
@@ -678,7 +680,8 @@ namespace reins_database_client
                             pic_zumen_4.Image.Save(imageDialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
                         default:
-                            break;
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 

@@ -67,8 +67,8 @@ namespace reins_database_client
                 string Ext = Path.GetExtension(saveFileDialog1.FileName);
 
                 // The output format follows the extension of the chosen name, compared in upper
-                // case, so ".png" and ".PNG" take the same branch. An extension outside these matches no
-                // case.
+                // case, so ".png" and ".PNG" take the same branch. Any other extension is refused with a
+                // message.
                 switch (Ext.ToUpper())
                 {
                     case ".BMP":
@@ -103,6 +103,12 @@ namespace reins_database_client
                         {
                             pic_temp_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        }
+
+                    default:
+                        {
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                         }
                 }
 
@@ -429,6 +435,12 @@ namespace reins_database_client
                                 pic_zumen_5.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                                 break;
                             }
+
+                        default:
+                            {
+                                MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                return;
+                            }
                     }
                 }
 
@@ -660,6 +672,12 @@ namespace reins_database_client
                         {
                             pic_temp_6.Image.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        }
+
+                    default:
+                        {
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                         }
                 }
 

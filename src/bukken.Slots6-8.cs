@@ -143,6 +143,9 @@ namespace reins_database_client
                         case ".TIFF":
                             pic_zumen_6.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -415,6 +418,9 @@ namespace reins_database_client
                     case ".TIFF":
                         pic_temp_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 MessageBox.Show(this,
@@ -773,6 +779,9 @@ namespace reins_database_client
                         case ".TIFF":
                             pic_zumen_7.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 

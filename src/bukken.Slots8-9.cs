@@ -66,6 +66,11 @@ namespace reins_database_client
                   {
                     if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_temp_8.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
+                    else
+                    {
+                      MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                      return;
+                    }
                   }
                   else
                     this.pic_temp_8.Image.Save(saveFileDialog.FileName, ImageFormat.Png);
@@ -331,6 +336,11 @@ namespace reins_database_client
                   {
                     if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_zumen_8.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
+                    else
+                    {
+                      MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                      return;
+                    }
                   }
                   else
                     this.pic_zumen_8.Image.Save(saveFileDialog.FileName, ImageFormat.Png);
@@ -521,6 +531,11 @@ namespace reins_database_client
                   {
                     if (upper == ".TIFF" || upper == ".TIF")
                       this.pic_temp_9.Image.Save(saveFileDialog.FileName, ImageFormat.Tiff);
+                    else
+                    {
+                      MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                      return;
+                    }
                   }
                   else
                     this.pic_temp_9.Image.Save(saveFileDialog.FileName, ImageFormat.Png);

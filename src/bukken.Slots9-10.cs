@@ -122,7 +122,7 @@ namespace reins_database_client
                     string left = Path.GetExtension(sfd.FileName);
 
                     // The extension is upper-cased so ".Png" and ".png" match the same case. An
-                    // extension outside these cases writes no file.
+                    // extension outside these cases is refused with a message and writes no file.
                     switch(left.ToUpper())
                     {
                         case ".BMP":
@@ -142,6 +142,9 @@ namespace reins_database_client
                         case ".TIFF":
                             this.pic_zumen_9.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -377,6 +380,9 @@ namespace reins_database_client
                     case ".TIFF":
                         this.pic_temp_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -690,6 +696,9 @@ namespace reins_database_client
                         case ".TIFF":
                             this.pic_zumen_10.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 

@@ -141,6 +141,9 @@ namespace reins_database_client
 							//TIFF
 							this.pic_zumen_4.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
 							break;
+						default:
+							System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+							return;
 					}
 				}
 				
@@ -284,6 +287,9 @@ namespace reins_database_client
 						//TIFF
 						this.pic_temp_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
 						break;
+					default:
+						System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+						return;
 				}
 				
 				System.Windows.Forms.MessageBox.Show(this, "画像をダウンロードしました。" , "確認" , System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -506,6 +512,9 @@ namespace reins_database_client
 							//TIFF
 							this.pic_zumen_5.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
 							break;
+						default:
+							System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+							return;
 					}
 				}
 				
@@ -649,6 +658,9 @@ namespace reins_database_client
 						//TIFF
 						this.pic_temp_6.Image.Save(dlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
 						break;
+					default:
+						System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+						return;
 				}
 				
 				System.Windows.Forms.MessageBox.Show(this, "画像をダウンロードしました。" , "確認" , System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Asterisk);

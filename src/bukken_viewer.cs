@@ -151,6 +151,9 @@ namespace reins_database_client
                         case ".TIFF":
                             this.pic_zumen_6.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -308,6 +311,9 @@ namespace reins_database_client
                     case ".TIFF":
                         this.pic_temp_7.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 System.Windows.Forms.MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -527,6 +533,9 @@ namespace reins_database_client
                         case ".TIFF":
                             this.pic_zumen_7.Image.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                             break;
+                        default:
+                            System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                            return;
                     }
                 }
 
@@ -670,6 +679,9 @@ namespace reins_database_client
                     case ".TIFF":
                         this.pic_temp_8.Image.Save(sfdlg.FileName, System.Drawing.Imaging.ImageFormat.Tiff);
                         break;
+                    default:
+                        System.Windows.Forms.MessageBox.Show(this, "指定された拡張子では保存できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                        return;
                 }
 
                 System.Windows.Forms.MessageBox.Show(this, "画像をダウンロードしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);

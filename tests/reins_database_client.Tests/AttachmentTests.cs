@@ -161,6 +161,10 @@ public class AttachmentTests : IClassFixture<ServerTests.SmartConnect>, IDisposa
                 Run(() => Press(f, "btn_zumen_download_1"), d => ChooseFile(d, pdf)));
             Run(() => Press(f, "btn_temp_download_1"), d => ChooseFile(d, jpeg));
             Run(() => Press(f, "btn_temp_download_1"), d => ChooseFile(d, jpg));   // the short extension too
+            string jpe = Path.Combine(dir, "保存", "写真.jpe");                    // an extension no case lists
+            Assert.Equal(new[] { "画像をダウンロードします。\r\nよろしいですか？", "指定された拡張子では保存できません。" },
+                Run(() => Press(f, "btn_temp_download_1"), d => ChooseFile(d, jpe)));
+            Assert.False(File.Exists(jpe));
             Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "plan.pdf")), File.ReadAllBytes(pdf));
             foreach (var file in new[] { jpeg, jpg })
                 using (var img = Image.FromFile(file))
